@@ -1,0 +1,110 @@
+using System;
+using System.ComponentModel;
+using System.Data;
+using System.Windows.Forms;
+using EvviTra;
+using Infragistics.UltraChart.Shared.Styles;
+using Infragistics.UltraChart.Resources.Appearance;
+
+namespace EvviTra.Interface
+{
+    public partial class StockDisplay : Form
+    {
+        private WatchItem myWatchItem;
+        private System.Data.DataTable myTable;
+        private System.Timers.Timer myTimer;
+
+        public StockDisplay(WatchItem myItem)
+        {
+            InitializeComponent();
+
+            myWatchItem = myItem;
+
+            chart1.Axis.X.TickmarkIntervalType = Infragistics.UltraChart.Shared.Styles.AxisIntervalType.Minutes;
+            chart1.Axis.X.TickmarkStyle = AxisTickStyle.Percentage;
+            chart1.Axis.X.Labels.Layout.Behavior = AxisLabelLayoutBehaviors.None;
+            chart1.Tooltips.FormatString = "<DATA_LABEL> <DATA_VALUE:0.00>";
+            chart1.Axis.X.Visible = false;
+
+            // One row holds the pair label and each gap becomes a new decimal column, so the chart
+            // draws the row as one line over time.
+            myTable = new DataTable();
+            myTable.Columns.Add("Description", typeof(string));
+            System.Data.DataRow row = myTable.NewRow();
+            row["Description"] = myItem.LeftStock.Code + "/" + myItem.RightStock.Code;
+            myTable.Rows.Add(row);
+
+            if (myItem.LastTradeData != null)
+            {
+                string t = myItem.LastTradeData.date.ToString("d MMM");
+                // The gap is the absolute difference of closes; for example, 12.50 and 10.25 give
+                // 2.25.
+                decimal bullet = Math.Abs(myItem.LastTradeData.leftClosePrice - myItem.LastTradeData.rightClosePrice);
+
+                myTable.Columns.Add(t, typeof(decimal));
+                row[t] = bullet;
+
+                chart1.Axis.Y.Labels.ItemFormatString = "<DATA_VALUE:0.00>";
+                chart1.DataSource = myTable;
+            }
+
+
+            myTimer = new System.Timers.Timer(5000);
+            myTimer.Elapsed += new System.Timers.ElapsedEventHandler(myTimer_Elapsed);
+            myTimer.Enabled = true;
+            
+        }
+
+        void myTimer_Elapsed(object sender, System.Timers.ElapsedEventArgs e)
+        {
+            try {
+                StockItem r1 = dataGrabber.GetStockItem(myWatchItem.LeftStock.Code, myWatchItem.PortfolioID);
+                StockItem r3 = dataGrabber.GetStockItem(myWatchItem.RightStock.Code, myWatchItem.PortfolioID);
+
+                // At one poll every 5 seconds, 8640 columns is about 12 hours of gaps.
+                if (myTable.Columns.Count > 8640)
+                    myTable.Columns.RemoveAt(0);
+
+                if (r1 != null && r3 != null)
+                {
+                    decimal bullet = Math.Abs(r1.Close - r3.Close);
+                    // Column names must be unique in a DataTable, so each column is named by the
+                    // poll time to the second.
+                    string t = DateTime.Now.ToString("hh mm ss");
+                    
+                    myTable.Columns.Add(t, typeof(decimal));
+                    myTable.Rows[0][t] = bullet;
+                }
+
+                // A width of 979 gives 81 columns per tick; integer division keeps the interval at
+                // 0 until that many columns exist.
+                int interval = this.Width / 12;
+                if (interval < 30)
+                    interval = 30;
+
+                chart1.Axis.X.TickmarkInterval = myTable.Columns.Count / interval;
+
+                decimal i = 0;
+                if (myTable.Columns.Count > 1)
+                {
+                    try
+                    {
+                        // The last column holds the newest gap; i stays 0 when only the label
+                        // column exists or the cell is not numeric.
+                        i = Convert.ToDecimal(myTable.Rows[0][myTable.Columns.Count - 1]);
+                    }
+                    catch { }
+                }
+
+                string supportOrResist = "";
+                supportOrResist = i.ToString("c") + "/" + Convert.ToDecimal(myTable.Rows[1][myTable.Columns.Count - 1]).ToString("c");
+
+                chart1.TitleBottom.Text = string.Format("Last Spread {0}", supportOrResist);
+
+                chart1.DataBind();
+            }
+            catch { }
+            
+        }
+    }
+}
