@@ -97,7 +97,7 @@ namespace EvviTra.Interface
                 }
 
                 string supportOrResist = "";
-                supportOrResist = i.ToString("c") + "/" + Convert.ToDecimal(myTable.Rows[1][myTable.Columns.Count - 1]).ToString("c");
+                supportOrResist = i.ToString("c") + "/" + Convert.ToDecimal(myTable.Rows[0][myTable.Columns.Count - 1]).ToString("c");
 
                 chart1.TitleBottom.Text = string.Format("Last Spread {0}", supportOrResist);
 

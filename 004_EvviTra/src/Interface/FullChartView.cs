@@ -1,0 +1,12 @@
+using System.Windows.Forms;
+
+namespace EvviTra.Interface
+{
+    public partial class FullChartView : Form
+    {
+        public FullChartView()
+        {
+            InitializeComponent();
+        }
+    }
+}
