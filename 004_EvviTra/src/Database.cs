@@ -2,7 +2,7 @@ using System;
 using System.Text;
 using System.IO;
 using System.Linq;
-using System.Data.SqlClient;
+using SqlClientStandIn;
 using System.Data.SqlTypes;
 using System.Windows.Forms;
 using Microsoft.Win32;
@@ -13,7 +13,7 @@ namespace EvviTra
     {
         public static string databaseLocation = "";
 
-        public static bool executeScript(string scriptName, System.Data.SqlClient.SqlConnection myConnection)
+        public static bool executeScript(string scriptName, SqlClientStandIn.SqlConnection myConnection)
         {
             try
             {
@@ -87,7 +87,7 @@ namespace EvviTra
             return true;
         }
 
-        private static bool executeSQL(string myCommandText, System.Data.SqlClient.SqlConnection myConnection)
+        private static bool executeSQL(string myCommandText, SqlClientStandIn.SqlConnection myConnection)
         {
 
             try
@@ -124,7 +124,7 @@ namespace EvviTra
                 {
 
 
-                    using (System.Data.SqlClient.SqlConnection myConnection = new System.Data.SqlClient.SqlConnection(EvviTra.Properties.Settings.Default.evviTraConnectionString))
+                    using (SqlClientStandIn.SqlConnection myConnection = new SqlClientStandIn.SqlConnection(EvviTra.Properties.Settings.Default.evviTraConnectionString))
                     {
 
                         // Scripts run on this separate connection. The new version lives only on

@@ -200,7 +200,7 @@ namespace EvviTra
 
             string stockHistory = RequestHistoryInformation("H" + skip + "," + code.ToUpper() + "," + days.ToString() + ";");
 
-            string[] stockResults = stockHistory.Split(new string[] { "\r\n" }, StringSplitOptions.RemoveEmptyEntries);
+            string[] stockResults = stockHistory.Split(new string[] { Environment.NewLine }, StringSplitOptions.RemoveEmptyEntries);
             CultureInfo provider = new CultureInfo("en-US", true);
             foreach (string stockResult in stockResults)
             {

@@ -58,8 +58,8 @@ namespace EvviTra.Interface
         void myTimer_Elapsed(object sender, System.Timers.ElapsedEventArgs e)
         {
             try {
-                StockItem r1 = dataGrabber.GetStockItem(myWatchItem.LeftStock.Code, myWatchItem.PortfolioID);
-                StockItem r3 = dataGrabber.GetStockItem(myWatchItem.RightStock.Code, myWatchItem.PortfolioID);
+                EvviTra.StockItem r1 = dataGrabber.GetStockItem(myWatchItem.LeftStock.Code, myWatchItem.PortfolioID);
+                EvviTra.StockItem r3 = dataGrabber.GetStockItem(myWatchItem.RightStock.Code, myWatchItem.PortfolioID);
 
                 // At one poll every 5 seconds, 8640 columns is about 12 hours of gaps.
                 if (myTable.Columns.Count > 8640)

@@ -1509,6 +1509,37 @@ namespace EvviTra.Interface {
 
         }
 
+
+        private System.ComponentModel.IContainer components = null;
+        private Infragistics.Win.UltraWinGrid.UltraGrid tradeList;
+        private System.Windows.Forms.BindingSource watchItemTradeDetailsListItemBindingSource;
+        private Infragistics.Win.UltraWinGrid.UltraGrid biasGrid;
+        private Infragistics.Win.UltraWinDataSource.UltraDataSource biasDataSource;
+        private System.Windows.Forms.Panel WatchExplorer_Fill_Panel;
+        private System.Windows.Forms.TableLayoutPanel tableLayoutPanel1;
+        private Infragistics.Win.UltraWinChart.UltraChart chart1;
+        private Infragistics.Win.UltraWinChart.UltraChart chart4;
+        private Infragistics.Win.UltraWinChart.UltraChart chart3;
+        private Infragistics.Win.UltraWinChart.UltraChart chart2;
+        private System.Windows.Forms.BindingSource watchItemListItemBindingSource;
+        private Infragistics.Win.UltraWinToolbars.UltraToolbarsDockArea _WatchExplorer_Toolbars_Dock_Area_Left;
+        private Infragistics.Win.UltraWinToolbars.UltraToolbarsManager ultraToolbarsManager1;
+        private Infragistics.Win.UltraWinToolbars.UltraToolbarsDockArea _WatchExplorer_Toolbars_Dock_Area_Right;
+        private Infragistics.Win.UltraWinToolbars.UltraToolbarsDockArea _WatchExplorer_Toolbars_Dock_Area_Top;
+        private Infragistics.Win.UltraWinToolbars.UltraToolbarsDockArea _WatchExplorer_Toolbars_Dock_Area_Bottom;
+        private System.Windows.Forms.Timer timer2;
+        private System.Drawing.Printing.PrintDocument printDocument1;
+        private System.Windows.Forms.Timer timer1;
+        private Infragistics.Win.UltraWinDock.UltraDockManager pairWatchingDock;
+        private Infragistics.Win.UltraWinDock.UnpinnedTabArea _WatchExplorerUnpinnedTabAreaLeft;
+        private Infragistics.Win.UltraWinDock.UnpinnedTabArea _WatchExplorerUnpinnedTabAreaRight;
+        private Infragistics.Win.UltraWinDock.UnpinnedTabArea _WatchExplorerUnpinnedTabAreaTop;
+        private Infragistics.Win.UltraWinDock.UnpinnedTabArea _WatchExplorerUnpinnedTabAreaBottom;
+        private Infragistics.Win.UltraWinDock.AutoHideControl _WatchExplorerAutoHideControl;
+        private Infragistics.Win.UltraWinDock.DockableWindow dockableWindow2;
+        private Infragistics.Win.UltraWinDock.DockableWindow dockableWindow1;
+        private Infragistics.Win.UltraWinDock.WindowDockingArea windowDockingArea2;
+
     }
 }
 

@@ -421,7 +421,7 @@ namespace EvviTra.Interface {
 
                                 aRow.Cells["LeftClosePrice"].Value = myTradeItem.LeftClosePrice;
                                 aRow.Cells["RightClosePrice"].Value = myTradeItem.RightClosePrice;
-                                aRow.Cells["L"].Value = myTradeItem.Layer;
+                                aRow.Cells["Layer"].Value = myTradeItem.Layer;
                                 aRow.Cells["PercentFromMean"].Value = myTradeItem.PercentFromMean;
                                 aRow.Cells["NumberOfDeviationsFromMean"].Value = myTradeItem.numberOfDeviationsFromMean;
                                 needsUpdate = false;
@@ -486,8 +486,8 @@ namespace EvviTra.Interface {
 
                 // The figures are looked up by code within this watch item's portfolio. This
                 // method runs off the UI thread.
-                StockItem myLeftStock = dataGrabber.GetStockItem(myItem.LeftStock.Code, myItem.PortfolioID);
-                StockItem myRightStock = dataGrabber.GetStockItem(myItem.RightStock.Code, myItem.PortfolioID);
+                EvviTra.StockItem myLeftStock = dataGrabber.GetStockItem(myItem.LeftStock.Code, myItem.PortfolioID);
+                EvviTra.StockItem myRightStock = dataGrabber.GetStockItem(myItem.RightStock.Code, myItem.PortfolioID);
                 // Rows are cleared first so that a repeated call does not append a second set of
                 // figures.
                 this.biasDataSource.Rows.Clear();
@@ -584,6 +584,20 @@ namespace EvviTra.Interface {
         }
 
         private void ultraGrid1_InitializeRow(object sender, Infragistics.Win.UltraWinGrid.InitializeRowEventArgs e) {
+
+        }
+
+        private void timer1_Tick(object sender, EventArgs e) {
+            // The figures are fetched again every five minutes; updateBias enables the timer again.
+            this.timer1.Enabled = false;
+            this.WatchExplorer_Load(sender, e);
+        }
+
+        private void tableLayoutPanel1_Paint(object sender, PaintEventArgs e) {
+
+        }
+
+        private void chart1_ChartDataClicked(object sender, Infragistics.UltraChart.Shared.Events.ChartDataEventArgs e) {
 
         }
 }

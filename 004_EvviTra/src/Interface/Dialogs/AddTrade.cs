@@ -38,8 +38,8 @@ namespace EvviTra.Interface.Dialogs
                 // which reloads the code lists and blanks code1 and code2.
                 portfolioSelect.Value = myWatchItem.PortfolioID;
 
-                StockItem Stock1 = dataGrabber.GetStockItem(myWatchItem.LeftStock.Code, myWatchItem.PortfolioID);
-                StockItem Stock2 = dataGrabber.GetStockItem(myWatchItem.RightStock.Code, myWatchItem.PortfolioID);
+                EvviTra.StockItem Stock1 = dataGrabber.GetStockItem(myWatchItem.LeftStock.Code, myWatchItem.PortfolioID);
+                EvviTra.StockItem Stock2 = dataGrabber.GetStockItem(myWatchItem.RightStock.Code, myWatchItem.PortfolioID);
 
                 code1.Text = Stock1.Code;
                 code2.Text = Stock2.Code;
@@ -89,7 +89,7 @@ namespace EvviTra.Interface.Dialogs
                 myWatchItemID = myItem.WatchItem.ID;
 
 
-                StockItem Stock1 = dataGrabber.GetStockItem(myItem.StockCode, myItem.WatchItem.PortfolioID);
+                EvviTra.StockItem Stock1 = dataGrabber.GetStockItem(myItem.StockCode, myItem.WatchItem.PortfolioID);
 
                 code1.Text = Stock1.Code;
                 price1.Value = Stock1.Close;
@@ -141,7 +141,7 @@ namespace EvviTra.Interface.Dialogs
         /// <summary>
         /// Create a new trade from a stock item
         /// </summary>
-        public AddTrade(StockItem myStockItem)
+        public AddTrade(EvviTra.StockItem myStockItem)
         {
             InitializeComponent();
             using (pleaseWait pleaseWait1 = new pleaseWait())
@@ -153,7 +153,7 @@ namespace EvviTra.Interface.Dialogs
 
                 setPortfolio();
                 portfolioSelect.Value = myStockItem.PortFolioID;
-                StockItem Stock1 = dataGrabber.GetStockItem(myStockItem.Code, myStockItem.PortFolioID);
+                EvviTra.StockItem Stock1 = dataGrabber.GetStockItem(myStockItem.Code, myStockItem.PortFolioID);
  
 
                 code1.Text = Stock1.Code;
@@ -355,8 +355,8 @@ namespace EvviTra.Interface.Dialogs
             // With no group selected the code lists keep their current source.
             if (portfolioSelect.SelectedIndex >= 0)
             {
-                code1.DataSource = StockItem.List(Convert.ToInt64(portfolioSelect.Value));
-                code2.DataSource = StockItem.List(Convert.ToInt64(portfolioSelect.Value));
+                code1.DataSource = EvviTra.StockItem.List(Convert.ToInt64(portfolioSelect.Value));
+                code2.DataSource = EvviTra.StockItem.List(Convert.ToInt64(portfolioSelect.Value));
             }
         }
 

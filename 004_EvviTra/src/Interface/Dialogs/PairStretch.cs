@@ -5,6 +5,7 @@ using System.Windows.Forms;
 using EvviTra.Interface;
 using Infragistics.Win.UltraWinGrid;
 using EvviTra.orm;
+using EvviTra.Helpers;
 
 namespace EvviTra.Interface.Dialogs
 {
