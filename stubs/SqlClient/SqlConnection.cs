@@ -9,11 +9,22 @@ namespace SqlClientStandIn
     public class SqlConnection : DbConnection
     {
         internal readonly SqliteConnection inner = new SqliteConnection();
+        private string connectionString;
 
         public SqlConnection() { }
-        public SqlConnection(string connectionString) { inner.ConnectionString = connectionString; }
+        public SqlConnection(string connectionString) { ConnectionString = connectionString; }
 
-        public override string ConnectionString { get { return inner.ConnectionString; } set { inner.ConnectionString = value; } }
+        // Write-ahead log unless told otherwise: readers and the one writer do not block each other
+        // (Mono.Data.Sqlite would set the rollback journal on every open).
+        public override string ConnectionString
+        {
+            get { return connectionString; }
+            set
+            {
+                connectionString = value;
+                inner.ConnectionString = value != null && value.IndexOf("Journal Mode", System.StringComparison.OrdinalIgnoreCase) < 0 ? value + ";Journal Mode=WAL" : value;
+            }
+        }
         public override string Database { get { return inner.Database; } }
         public override string DataSource { get { return inner.DataSource; } }
         public override string ServerVersion { get { return inner.ServerVersion; } }

@@ -65,7 +65,7 @@ namespace EvviTra.Interface
             // 
             this.fromDate.Location = new System.Drawing.Point(52, 21);
             this.fromDate.Name = "fromDate";
-            this.fromDate.Size = new System.Drawing.Size(110, 21);
+            this.fromDate.Size = new System.Drawing.Size(144, 21);
             this.fromDate.TabIndex = 1;
             // 
             // ultraLabel2
@@ -73,7 +73,7 @@ namespace EvviTra.Interface
             appearance2.BackColor = System.Drawing.Color.Transparent;
             appearance2.TextHAlignAsString = "Right";
             this.ultraLabel2.Appearance = appearance2;
-            this.ultraLabel2.Location = new System.Drawing.Point(170, 25);
+            this.ultraLabel2.Location = new System.Drawing.Point(204, 25);
             this.ultraLabel2.Name = "ultraLabel2";
             this.ultraLabel2.Size = new System.Drawing.Size(60, 18);
             this.ultraLabel2.TabIndex = 2;
@@ -81,7 +81,7 @@ namespace EvviTra.Interface
             // 
             // amount
             // 
-            this.amount.Location = new System.Drawing.Point(236, 21);
+            this.amount.Location = new System.Drawing.Point(270, 21);
             this.amount.MinValue = new decimal(new int[] {
             0,
             0,
@@ -93,7 +93,7 @@ namespace EvviTra.Interface
             // 
             // btnRun
             // 
-            this.btnRun.Location = new System.Drawing.Point(356, 20);
+            this.btnRun.Location = new System.Drawing.Point(390, 20);
             this.btnRun.Name = "btnRun";
             this.btnRun.Size = new System.Drawing.Size(75, 23);
             this.btnRun.TabIndex = 4;
@@ -104,7 +104,7 @@ namespace EvviTra.Interface
             // 
             appearance3.BackColor = System.Drawing.Color.Transparent;
             this.status.Appearance = appearance3;
-            this.status.Location = new System.Drawing.Point(441, 25);
+            this.status.Location = new System.Drawing.Point(475, 25);
             this.status.Name = "status";
             this.status.Size = new System.Drawing.Size(400, 18);
             this.status.TabIndex = 5;
