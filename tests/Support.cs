@@ -175,7 +175,10 @@ namespace EvviTra.Tests
                     expected.Remove(match);
                 }
                 handled.Add(f);
-                match.Value(f);
+                // Posted, so a message box the action raises is answered by a later tick.
+                Form dialog = f;
+                Action<Form> answer = match.Value;
+                f.BeginInvoke((MethodInvoker)(() => answer(dialog)));
             }
         }
 

@@ -38,6 +38,9 @@ namespace EvviTra{
 			Infragistics.Win.UltraWinToolbars.ButtonTool ultraTool23 = new Infragistics.Win.UltraWinToolbars.ButtonTool("Explorer");
 			Infragistics.Win.UltraWinToolbars.ButtonTool ultraTool24 = new Infragistics.Win.UltraWinToolbars.ButtonTool("preferences");
 			Infragistics.Win.UltraWinToolbars.ButtonTool ultraTool25 = new Infragistics.Win.UltraWinToolbars.ButtonTool("Help");
+			Infragistics.Win.UltraWinToolbars.ButtonTool ultraTool26 = new Infragistics.Win.UltraWinToolbars.ButtonTool("portfolioExplorer");
+			Infragistics.Win.UltraWinToolbars.ButtonTool ultraTool27 = new Infragistics.Win.UltraWinToolbars.ButtonTool("portfolioAdd");
+			Infragistics.Win.UltraWinToolbars.ButtonTool ultraTool28 = new Infragistics.Win.UltraWinToolbars.ButtonTool("portfolioChange");
 			Infragistics.Win.UltraWinToolbars.ButtonTool appMenuTool1 = new Infragistics.Win.UltraWinToolbars.ButtonTool("preferences");
 			Infragistics.Win.Appearance appearance27 = new Infragistics.Win.Appearance();
 			Infragistics.Win.UltraWinToolbars.ButtonTool ultraTool11 = new Infragistics.Win.UltraWinToolbars.ButtonTool("quit");
@@ -137,7 +140,10 @@ namespace EvviTra{
             ultraTool21,
             ultraTool22,
             ultraTool23,
-            ultraTool24});
+            ultraTool24,
+            ultraTool26,
+            ultraTool27,
+            ultraTool28});
 			ribbonTab7.Caption = "&Home";
 			ribbonTab7.Groups.AddRange(new Infragistics.Win.UltraWinToolbars.RibbonGroup[] {
             ribbonGroup7});

@@ -77,7 +77,9 @@ namespace EvviTra
             Process browser = new Process();
             browser.StartInfo.FileName = "http://www.shareit.com/product.html?productid=PRODUCT_ID&stylefrom=PRODUCT_ID&backlink=http%3A%2F%2Fwww.vendor.example%2Fpurchase.php";
             browser.StartInfo.WindowStyle = ProcessWindowStyle.Maximized;
-            browser.Start();
+            // Mono 6.8 hands no URL to a browser (Start throws): the link is then shown.
+            try { browser.Start(); }
+            catch (System.ComponentModel.Win32Exception) { UI.Notice(browser.StartInfo.FileName); }
         }
 
         private void btnCancel_Click(object sender, EventArgs e)

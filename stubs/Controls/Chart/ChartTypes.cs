@@ -34,14 +34,13 @@ namespace Infragistics.UltraChart.Shared
         public LocalizedDescriptionAttribute(string key) : base(key) { }
     }
 
-    public enum PersistenceMode { Attribute, InnerProperty, InnerDefaultProperty, EncodedInnerDefaultProperty }
+    public enum PersistenceMode { Attribute, InnerProperty }
 
     /// <summary>How a property is written out by a designer.</summary>
     [AttributeUsage(AttributeTargets.All)]
     public class PersistenceModeAttribute : Attribute
     {
-        public PersistenceModeAttribute(PersistenceMode mode) { Mode = mode; }
-        public PersistenceMode Mode { get; private set; }
+        public PersistenceModeAttribute(PersistenceMode mode) { }
     }
 }
 

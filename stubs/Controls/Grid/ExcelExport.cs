@@ -11,7 +11,6 @@ namespace Infragistics.Win.UltraWinGrid.ExcelExport
 {
     public class UltraGridExcelExporter : Component
     {
-        public UltraGridExcelExporter() { }
         public UltraGridExcelExporter(IContainer container) { if (container != null) container.Add(this); }
 
         public void Export(UltraGrid grid, string fileName)

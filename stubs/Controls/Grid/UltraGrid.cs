@@ -14,26 +14,26 @@ using System.Windows.Forms;
 
 namespace Infragistics.Win.UltraWinGrid
 {
-    public enum AutoFitStyle { None, ResizeAllColumns, ExtendLastColumn }
-    public enum AllowAddNew { Default, Yes, No, TemplateOnBottom, TemplateOnTop }
-    public enum AllowColMoving { Default, NotAllowed, WithinBand, WithinGroup }
-    public enum AllowColSizing { Default, None, Free, Synchronized }
-    public enum AllowColSwapping { Default, NotAllowed, WithinBand, WithinGroup }
-    public enum AllowGroupMoving { Default, NotAllowed, WithinBand }
-    public enum AllowGroupSwapping { Default, NotAllowed, WithinBand }
-    public enum AllowMultiCellOperation { None = 0, Default = 1, Copy = 2, All = 255 }
-    public enum AllowRowSummaries { Default, False, True, BasedOnDataType, SingleSummary }
-    public enum CellClickAction { Default, Edit, RowSelect, CellSelect, EditAndSelectText }
-    public enum FixedRowIndicator { Default, None, Button }
-    public enum FixedRowStyle { Default, Top, Bottom }
-    public enum HeaderClickAction { Default, Select, SortSingle, SortMulti }
-    public enum RowLayoutSizing { Default, None, Horizontal, Vertical, Both }
-    public enum RowSizing { Default, Fixed, Free, AutoFixed, AutoFree }
+    public enum AutoFitStyle { None, ExtendLastColumn }
+    public enum AllowAddNew { Default, Yes, No }
+    public enum AllowColMoving { Default, NotAllowed, WithinBand }
+    public enum AllowColSizing { Default, None, Free }
+    public enum AllowColSwapping { Default, NotAllowed, WithinBand }
+    public enum AllowGroupMoving { Default, NotAllowed }
+    public enum AllowGroupSwapping { Default, NotAllowed }
+    public enum AllowMultiCellOperation { None }
+    public enum AllowRowSummaries { Default, False, True }
+    public enum CellClickAction { Default, RowSelect, EditAndSelectText }
+    public enum FixedRowIndicator { Default, Button }
+    public enum FixedRowStyle { Default, Top }
+    public enum HeaderClickAction { Default, Select, SortMulti }
+    public enum RowLayoutSizing { Default, None }
+    public enum RowSizing { Default, Fixed }
     public enum ScrollBounds { ScrollToLastItem, ScrollToFill }
     public enum ScrollStyle { Deferred, Immediate }
-    public enum SelectType { Default, None, Single, Extended, SingleAutoDrag, ExtendedAutoDrag }
-    public enum ViewStyle { SingleBand, MultiBand }
-    public enum ViewStyleBand { Vertical, Horizontal, OutlookGroupBy }
+    public enum SelectType { Default, None, Single, Extended }
+    public enum ViewStyle { SingleBand }
+    public enum ViewStyleBand { Vertical, OutlookGroupBy }
 
     public delegate void InitializeRowEventHandler(object sender, InitializeRowEventArgs e);
     public delegate void AfterSelectChangeEventHandler(object sender, AfterSelectChangeEventArgs e);
@@ -41,22 +41,13 @@ namespace Infragistics.Win.UltraWinGrid
 
     public class InitializeRowEventArgs : EventArgs
     {
-        public InitializeRowEventArgs(UltraGridRow row, bool reInitialize) { Row = row; ReInitialize = reInitialize; }
+        public InitializeRowEventArgs(UltraGridRow row) { Row = row; }
         public UltraGridRow Row { get; private set; }
-        public bool ReInitialize { get; private set; }
     }
 
-    public class AfterSelectChangeEventArgs : EventArgs
-    {
-        public AfterSelectChangeEventArgs(Type type) { Type = type; }
-        public Type Type { get; private set; }
-    }
+    public class AfterSelectChangeEventArgs : EventArgs { }
 
-    public class InitializeLayoutEventArgs : EventArgs
-    {
-        public InitializeLayoutEventArgs(UltraGridLayout layout) { Layout = layout; }
-        public UltraGridLayout Layout { get; private set; }
-    }
+    public class InitializeLayoutEventArgs : EventArgs { }
 
     public class UltraGridOverride
     {
@@ -186,7 +177,6 @@ namespace Infragistics.Win.UltraWinGrid
             }
         }
         internal UltraGridColumn Find(string key) { return this.FirstOrDefault(c => string.Equals(c.Key, key, StringComparison.OrdinalIgnoreCase)); }
-        public bool Exists(string key) { return Find(key) != null; }
         public void AddRange(object[] columns) { foreach (UltraGridColumn c in columns) Add(c); }
         protected override void InsertItem(int index, UltraGridColumn item) { item.Band = band; base.InsertItem(index, item); }
     }
@@ -195,11 +185,9 @@ namespace Infragistics.Win.UltraWinGrid
     {
         public UltraGridBand(string key, int parentIndex)
         {
-            Key = key;
             Columns = new ColumnsCollection(this);
             Override = new UltraGridOverride();
         }
-        public string Key { get; private set; }
         public ColumnsCollection Columns { get; private set; }
         public UltraGridOverride Override { get; private set; }
         internal UltraGridLayout Layout;
@@ -296,8 +284,8 @@ namespace Infragistics.Win.UltraWinGrid
         object unboundValue;
         Appearance appearance;
         internal UltraGridCell(UltraGridRow row, UltraGridColumn column) { Row = row; Column = column; }
-        public UltraGridRow Row { get; private set; }
-        public UltraGridColumn Column { get; private set; }
+        internal UltraGridRow Row { get; private set; }
+        internal UltraGridColumn Column { get; private set; }
         public bool Hidden { get { return Column.Hidden; } }
 
         /// <summary>A bound cell reads and writes the list object's property; an unbound one keeps its value.</summary>
@@ -342,7 +330,6 @@ namespace Infragistics.Win.UltraWinGrid
         public UltraGridCell this[string key] { get { return row.Cell(Columns[key]); } }
         public UltraGridCell this[int index] { get { return row.Cell(Columns[index]); } }
         public UltraGridCell this[UltraGridColumn column] { get { return row.Cell(column); } }
-        public int Count { get { return Columns.Count; } }
         public IEnumerator<UltraGridCell> GetEnumerator() { return Columns.Select(c => row.Cell(c)).ToList().GetEnumerator(); }
         IEnumerator IEnumerable.GetEnumerator() { return GetEnumerator(); }
     }
@@ -355,7 +342,6 @@ namespace Infragistics.Win.UltraWinGrid
         public object ListObject { get; internal set; }
         public int Index { get; internal set; }
         public CellsCollection Cells { get; private set; }
-        public UltraGridBand Band { get { return Grid.DisplayLayout.Bands[0]; } }
         public int Height { get { return Grid.RowHeight(Index); } }
 
         internal UltraGridCell Cell(UltraGridColumn column)
@@ -452,7 +438,7 @@ namespace Infragistics.Win.UltraWinGrid
         void OnListChanged(object sender, ListChangedEventArgs e)
         {
             if (e.ListChangedType == ListChangedType.ItemChanged && list != null && list.Count == rows.Count && e.NewIndex >= 0 && e.NewIndex < rows.Count)
-                OnUI(delegate { if (e.NewIndex < rows.Count) { RepaintRow(rows[e.NewIndex]); RaiseInitializeRow(rows[e.NewIndex], true); } });
+                OnUI(delegate { if (e.NewIndex < rows.Count) { RepaintRow(rows[e.NewIndex]); RaiseInitializeRow(rows[e.NewIndex]); } });
             else Rebind(e.ListChangedType == ListChangedType.PropertyDescriptorAdded || e.ListChangedType == ListChangedType.PropertyDescriptorDeleted || e.ListChangedType == ListChangedType.PropertyDescriptorChanged);
         }
 
@@ -509,9 +495,9 @@ namespace Infragistics.Win.UltraWinGrid
                 ClearSelection();
                 foreach (UltraGridRow r in rows) if (selected.Contains(r)) base.Rows[r.Index].Selected = true;
                 quiet = false;
-                if (newColumns && InitializeLayout != null) InitializeLayout(this, new InitializeLayoutEventArgs(DisplayLayout));
-                foreach (UltraGridRow r in rows.ToList()) RaiseInitializeRow(r, false);
-                if (selected.Count != SelectedGridRows().Count && AfterSelectChange != null) AfterSelectChange(this, new AfterSelectChangeEventArgs(typeof(UltraGridRow)));
+                if (newColumns && InitializeLayout != null) InitializeLayout(this, new InitializeLayoutEventArgs());
+                foreach (UltraGridRow r in rows.ToList()) RaiseInitializeRow(r);
+                if (selected.Count != SelectedGridRows().Count && AfterSelectChange != null) AfterSelectChange(this, new AfterSelectChangeEventArgs());
                 Invalidate();
             }
             finally { quiet = false; }
@@ -521,12 +507,12 @@ namespace Infragistics.Win.UltraWinGrid
         static object Identity(object o) { DataRowView v = o as DataRowView; return v != null ? v.Row : o ?? new object(); }
 
         /// <summary>Not raised again for a row while its handler runs (a handler may change the row).</summary>
-        void RaiseInitializeRow(UltraGridRow r, bool again)
+        void RaiseInitializeRow(UltraGridRow r)
         {
             if (InitializeRow == null || r == initializingRow) return;
             UltraGridRow outer = initializingRow;
             initializingRow = r;
-            try { InitializeRow(this, new InitializeRowEventArgs(r, again)); }
+            try { InitializeRow(this, new InitializeRowEventArgs(r)); }
             finally { initializingRow = outer; }
         }
 
@@ -668,7 +654,7 @@ namespace Infragistics.Win.UltraWinGrid
         protected override void OnSelectionChanged(EventArgs e)
         {
             base.OnSelectionChanged(e);
-            if (!quiet && AfterSelectChange != null) AfterSelectChange(this, new AfterSelectChangeEventArgs(typeof(UltraGridRow)));
+            if (!quiet && AfterSelectChange != null) AfterSelectChange(this, new AfterSelectChangeEventArgs());
         }
     }
 }

@@ -11,8 +11,8 @@ using System.Windows.Forms;
 using Infragistics.Win.UltraWinTabs;
 
 namespace Infragistics.Win.UltraWinDock {
-    public enum DockedLocation { Floating, DockedLeft, DockedRight, DockedTop, DockedBottom }
-    public enum ChildPaneStyle { HorizontalSplit, VerticalSplit, TabGroup, SlidingGroup }
+    public enum DockedLocation { Floating, DockedLeft }
+    public enum ChildPaneStyle { HorizontalSplit, TabGroup }
 
     public class PaneSettings { public DefaultableBoolean AllowClose { get; set; } }
     public class PaneGroupSettings { public TabSizing TabSizing { get; set; } }
@@ -29,8 +29,7 @@ namespace Infragistics.Win.UltraWinDock {
         public Rectangle OriginalControlBounds { get; set; }
     }
     public class DockAreaPane : DockablePaneBase {
-        public DockAreaPane(DockedLocation location, Guid id) { DockedLocation = location; }
-        public DockedLocation DockedLocation { get; }
+        public DockAreaPane(DockedLocation location, Guid id) { }
         public ChildPaneStyle ChildPaneStyle { get; set; }
         public PaneGroupSettings GroupSettings { get; } = new PaneGroupSettings();
         public List<DockablePaneBase> Panes { get; } = new List<DockablePaneBase>();
@@ -38,13 +37,13 @@ namespace Infragistics.Win.UltraWinDock {
 
     public class DockControlBase : Control { public UltraDockManager Owner { get; set; } }
     public class UnpinnedTabArea : DockControlBase { }
-    public class AutoHideControl : DockControlBase { }
+    /// <summary>The flyout of unpinned panes: none are unpinned here, so it stays hidden.</summary>
+    public class AutoHideControl : DockControlBase { public AutoHideControl() { Visible = false; } }
     public class DockableWindow : DockControlBase { }
     public class WindowDockingArea : DockControlBase { }
 
     public class UltraDockManager : Component, ISupportInitialize, IPersistComponentSettings {
         bool built;
-        public UltraDockManager() { }
         public UltraDockManager(IContainer container) { if (container != null) container.Add(this); }
         public UIElementBorderStyle BorderStyleUnpinnedTabArea { get; set; }
         public bool CompressUnpinnedTabs { get; set; }

@@ -8,9 +8,9 @@ using System.Linq;
 using System.Windows.Forms;
 
 namespace Infragistics.Win.UltraWinTabs {
-    public enum TabCloseButtonLocation { None, HeaderArea, Tab }
-    public enum TabCloseButtonVisibility { Default, Always, Never, WhenSelectedOrHotTracked }
-    public enum TabSizing { Default, AutoSize, Fixed, SizeToText }
+    public enum TabCloseButtonLocation { None, Tab }
+    public enum TabCloseButtonVisibility { Default, Always }
+    public enum TabSizing { Default, SizeToText }
 }
 
 namespace Infragistics.Win.UltraWinTabControl {
@@ -18,11 +18,11 @@ namespace Infragistics.Win.UltraWinTabControl {
     public class UltraTabSharedControlsPage : Panel { }
 
     public class UltraTab {
-        string text; bool visible = true;
+        bool visible = true;
         internal UltraTabControl Owner;
         internal TabPage Page;
         public string Key { get; set; }
-        public string Text { get { return text; } set { text = value; if (Page != null) Page.Text = value; } }
+        public string Text { get; set; }
         public UltraTabPageControl TabPage { get; set; }
         /// <summary>A hidden tab leaves the tab row; shown again it takes its place back.</summary>
         public bool Visible { get { return visible; } set { visible = value; if (Owner != null) Owner.ShowTabs(); } }
@@ -86,7 +86,6 @@ namespace Infragistics.Win.UltraWinTabbedMdi {
     /// close button for the active one.</summary>
     public class UltraTabbedMdiManager : Component, ISupportInitialize {
         ToolStrip strip;
-        public UltraTabbedMdiManager() { }
         public UltraTabbedMdiManager(IContainer container) { if (container != null) container.Add(this); }
         public Form MdiParent { get; set; }
         public MdiTabGroupSettings TabGroupSettings { get; } = new MdiTabGroupSettings();
@@ -112,7 +111,7 @@ namespace Infragistics.Win.UltraWinTabbedMdi {
                 var tab = new ToolStripButton(f.Text) { Checked = f == active };
                 tab.Click += (s, e) => f.Activate();
                 strip.Items.Add(tab);
-                if (f == active && TabSettings.CloseButtonVisibility != TabCloseButtonVisibility.Never) {
+                if (f == active) {
                     var close = new ToolStripButton("×") { ToolTipText = "Close" };
                     close.Click += (s, e) => f.Close();
                     strip.Items.Add(close);

@@ -10,9 +10,9 @@ using System.Windows.Forms;
 
 namespace Infragistics.Win.UltraWinToolbars {
     public enum DockedPosition { Left, Right, Top, Bottom }
-    public enum RibbonToolSize { Default, Normal, ImageOnly, Large }
-    public enum RuntimeCustomizationOptions { None, All }
-    public enum ToolDisplayStyle { Default, ImageOnlyOnToolbars, TextOnlyAlways, TextOnlyInMenus, ImageAndText }
+    public enum RibbonToolSize { Default, Large }
+    public enum RuntimeCustomizationOptions { None }
+    public enum ToolDisplayStyle { Default, ImageAndText }
 
     public delegate void ToolEventHandler(object sender, ToolEventArgs e);
     public delegate void ToolClickEventHandler(object sender, ToolClickEventArgs e);
@@ -28,17 +28,14 @@ namespace Infragistics.Win.UltraWinToolbars {
         public RibbonToolSize PreferredSizeOnRibbon { get; set; }
     }
 
-    /// <summary>Properties shared by every instance of a tool key; Enabled, Visible and Caption
-    /// apply at once to every item shown for it.</summary>
+    /// <summary>Properties shared by every instance of a tool key; Enabled and Visible apply at
+    /// once to every item shown for it.</summary>
     public class SharedProps {
         internal readonly List<ToolStripItem> Items = new List<ToolStripItem>();
-        bool enabled = true, visible = true; string caption;
+        bool enabled = true, visible = true;
         public bool Enabled { get { return enabled; } set { enabled = value; foreach (var i in Items) i.Enabled = value; } }
         public bool Visible { get { return visible; } set { visible = value; foreach (var i in Items) i.Visible = value; } }
-        public string Caption {
-            get { return caption; }
-            set { caption = value; foreach (var i in Items) if (!(i is ToolStripControlHost)) i.Text = value; }
-        }
+        public string Caption { get; set; }
         public ToolDisplayStyle DisplayStyle { get; set; }
         public ToolAppearances AppearancesLarge { get; } = new ToolAppearances();
         public ToolAppearances AppearancesSmall { get; } = new ToolAppearances();
@@ -73,7 +70,7 @@ namespace Infragistics.Win.UltraWinToolbars {
             if (!(it is ToolStripControlHost)) it.Text = sp.Caption ?? Key;
             var a = (large ? sp.AppearancesLarge : sp.AppearancesSmall).Appearance
                 ?? (large ? sp.AppearancesSmall : sp.AppearancesLarge).Appearance;
-            if (a != null && a.Image is Image && sp.DisplayStyle != ToolDisplayStyle.TextOnlyAlways) it.Image = (Image)a.Image;
+            if (a != null && a.Image is Image) it.Image = (Image)a.Image;
             if (large) { it.TextImageRelation = TextImageRelation.ImageAboveText; it.ImageScaling = ToolStripItemImageScaling.SizeToFit; }
             it.Enabled = sp.Enabled;
             it.Visible = sp.Visible;
@@ -118,9 +115,8 @@ namespace Infragistics.Win.UltraWinToolbars {
     }
 
     public class TextBoxTool : ToolBase {
-        string text = "";
         public TextBoxTool(string key) : base(key) { }
-        public virtual string Text { get { return text; } set { text = value; } }
+        public virtual string Text { get { return ""; } }
     }
 
     /// <summary>A drop-down list of a ValueList; Value is the chosen item's DataValue. Every
@@ -136,12 +132,8 @@ namespace Infragistics.Win.UltraWinToolbars {
             set { var r = R; r.valueList = value; r.index = -1; r.Fill(); r.Select(r.IndexOf(r.value), r.value, false); }
         }
         public object Value { get { return R.value; } set { var r = R; r.Select(r.IndexOf(value), value, true); } }
-        public int SelectedIndex { get { return R.index; } set { var r = R; r.Select(value, r.Item(value) == null ? null : r.Item(value).DataValue, true); } }
-        public override string Text {
-            get { var i = R.Item(R.index); return i != null ? i.DisplayText : base.Text; }
-            set { var r = R; int n = r.valueList == null ? -1 : r.valueList.ValueListItems.ToList().FindIndex(x => x.DisplayText == value);
-                  if (n >= 0) r.SelectedIndex = n; else base.Text = value; }
-        }
+        public override string Text { get { var i = R.Item(R.index); return i != null ? i.DisplayText : base.Text; } }
+        void SelectIndex(int i) { var r = R; r.Select(i, r.Item(i) == null ? null : r.Item(i).DataValue, true); }
 
         ValueListItem Item(int i) { return valueList != null && i >= 0 && i < valueList.ValueListItems.Count ? valueList.ValueListItems[i] : null; }
         int IndexOf(object v) { return valueList == null || v == null ? -1 : valueList.ValueListItems.ToList().FindIndex(x => Equals(x.DataValue, v)); }
@@ -167,7 +159,7 @@ namespace Infragistics.Win.UltraWinToolbars {
             b.Image = null;
             if (valueList != null) foreach (var i in valueList.ValueListItems) b.Items.Add(i.DisplayText ?? Convert.ToString(i.DataValue));
             b.SelectedIndex = index < b.Items.Count ? index : -1;
-            b.SelectedIndexChanged += (s, e) => { if (!showing) SelectedIndex = b.SelectedIndex; };
+            b.SelectedIndexChanged += (s, e) => { if (!showing) SelectIndex(b.SelectedIndex); };
             return b;
         }
     }
@@ -192,7 +184,6 @@ namespace Infragistics.Win.UltraWinToolbars {
         public RibbonTab(string key) { Key = key; }
         public string Key { get; }
         public string Caption { get; set; }
-        public bool Visible { get; set; } = true;
         public List<RibbonGroup> Groups { get; } = new List<RibbonGroup>();
     }
     public class Ribbon {
@@ -230,7 +221,6 @@ namespace Infragistics.Win.UltraWinToolbars {
         readonly Dictionary<Control, string> contextMenus = new Dictionary<Control, string>();
         bool built;
 
-        public UltraToolbarsManager() { }
         public UltraToolbarsManager(IContainer container) { if (container != null) container.Add(this); }
 
         public ToolsCollection Tools { get; } = new ToolsCollection();
@@ -313,7 +303,7 @@ namespace Infragistics.Win.UltraWinToolbars {
             for (int i = n; i < menu.Items.Count; i++) menu.Items[i].Alignment = ToolStripItemAlignment.Right;
 
             var tabs = new TabControl { Dock = DockStyle.Top, Height = 134 };
-            foreach (var tab in Ribbon.NonInheritedRibbonTabs.Where(t => t.Visible)) {
+            foreach (var tab in Ribbon.NonInheritedRibbonTabs) {
                 var page = new TabPage((tab.Caption ?? tab.Key).Replace("&", "")) { BackColor = top.BackColor };
                 var flow = new FlowLayoutPanel { Dock = DockStyle.Fill, WrapContents = false, AutoScroll = true };
                 foreach (var g in tab.Groups) {
@@ -321,6 +311,8 @@ namespace Infragistics.Win.UltraWinToolbars {
                                                 ImageScalingSize = new Size(32, 32), BackColor = top.BackColor,
                                                 RenderMode = ToolStripRenderMode.System };
                     AddTools(strip.Items, g.Tools, false, true);
+                    // Mono draws a hosted combo as tall as a stretched strip; flow layout keeps its height.
+                    if (strip.Items.OfType<ToolStripControlHost>().Any()) strip.LayoutStyle = ToolStripLayoutStyle.Flow;
                     var box = new GroupBox { Text = g.Caption ?? g.Key, Height = 84 };
                     box.Controls.Add(strip);
                     box.Width = Math.Max(strip.PreferredSize.Width + 8, TextRenderer.MeasureText(box.Text, box.Font).Width + 16);

@@ -11,7 +11,6 @@ namespace Infragistics.Win.UltraWinDataSource
     {
         internal readonly DataColumn Column;
         public UltraDataColumn(string key) { Column = new DataColumn(key, typeof(string)); }
-        public string Key { get { return Column.ColumnName; } }
         public Type DataType { get { return Column.DataType; } set { Column.DataType = value; } }
         public object DefaultValue { get { return Column.DefaultValue; } set { Column.DefaultValue = value; } }
     }
@@ -34,11 +33,7 @@ namespace Infragistics.Win.UltraWinDataSource
     {
         readonly DataRow row;
         internal UltraDataRow(DataRow row) { this.row = row; }
-        public object this[string key]
-        {
-            get { object v = row[key]; return v is DBNull ? null : v; }
-            set { row[key] = value ?? DBNull.Value; }
-        }
+        public object this[string key] { set { row[key] = value ?? DBNull.Value; } }
     }
 
     public class UltraDataRowsCollection
@@ -52,15 +47,18 @@ namespace Infragistics.Win.UltraWinDataSource
             return new UltraDataRow(row);
         }
         public void Clear() { table.Rows.Clear(); }
-        public int Count { get { return table.Rows.Count; } }
     }
 
     public class UltraDataSource : Component, IListSource, ISupportInitialize
     {
         readonly DataTable table = new DataTable("Band 0");
 
-        public UltraDataSource() { Band = new UltraDataBand(table); Rows = new UltraDataRowsCollection(table); }
-        public UltraDataSource(IContainer container) : this() { if (container != null) container.Add(this); }
+        public UltraDataSource(IContainer container)
+        {
+            Band = new UltraDataBand(table);
+            Rows = new UltraDataRowsCollection(table);
+            if (container != null) container.Add(this);
+        }
 
         public UltraDataBand Band { get; private set; }
         public UltraDataRowsCollection Rows { get; private set; }

@@ -135,6 +135,14 @@ namespace Infragistics.Win.UltraWinEditors
 
         public void SelectAll() { Select(0, Text.Length); }
 
+        // Mono drops the first keystroke after an unchanged programmatic text (its "changing text"
+        // flag stays set), so a one-key entry never counted as typed and Value kept the old number.
+        protected override void OnTextBoxTextChanged(object source, EventArgs e)
+        {
+            base.OnTextBoxTextChanged(source, e);
+            if (ContainsFocus) UserEdit = true;
+        }
+
         object Box(decimal v)
         {
             if (numericType == NumericType.Integer) return (int)Math.Round(v);
@@ -287,10 +295,7 @@ namespace Infragistics.Win.UltraWinEditors
                 }
             }
             if (sortStyle != ValueListSortStyle.None)
-            {
                 list.Sort((x, y) => string.Compare(x.ToString(), y.ToString(), StringComparison.CurrentCulture));
-                if (sortStyle == ValueListSortStyle.Descending) list.Reverse();
-            }
             BeginUpdate();
             base.Items.Clear();
             base.Items.AddRange(list.ToArray());

@@ -7,21 +7,21 @@ using System.Drawing;
 namespace Infragistics.Win
 {
     public enum DefaultableBoolean { Default, True, False }
-    public enum UIElementBorderStyle { Default, None, Dotted, Solid, Rounded1Etched }
-    public enum GradientStyle { Default, None, Vertical, Horizontal, Elliptical }
-    public enum GradientAlignment { Default, Element, Client, Container, Form }
+    public enum UIElementBorderStyle { Default, Dotted, Solid, Rounded1Etched }
+    public enum GradientStyle { Default, Vertical, Horizontal, Elliptical }
+    public enum GradientAlignment { Default, Element }
     public enum DropDownStyle { Default, DropDown, DropDownList }
-    public enum TextTrimming { Default, None, EllipsisCharacter }
-    public enum HeaderStyle { Default, Standard, WindowsXPCommand }
-    public enum ValueListSortStyle { None, Ascending, Descending }
-    public enum EmbeddableElementDisplayStyle { Default, Standard }
-    public enum ButtonDisplayStyle { Always, OnMouseEnter, Never }
+    public enum TextTrimming { Default, EllipsisCharacter }
+    public enum HeaderStyle { Default, WindowsXPCommand }
+    public enum ValueListSortStyle { None, Ascending }
+    public enum EmbeddableElementDisplayStyle { Default }
+    public enum ButtonDisplayStyle { Always }
 
     /// <summary>Colours and text settings of an element; Changed tells the owner to repaint.</summary>
     public class Appearance
     {
         Color backColor = Color.Empty, foreColor = Color.Empty;
-        public event EventHandler Changed;
+        internal event EventHandler Changed;
         public Color BackColor { get { return backColor; } set { backColor = value; OnChanged(); } }
         public Color ForeColor { get { return foreColor; } set { foreColor = value; OnChanged(); } }
         public Color BackColor2 { get; set; }
@@ -59,7 +59,7 @@ namespace Infragistics.Win
     /// <summary>Items of a value list; Changed fires on every change so a shown list can refill.</summary>
     public class ValueListItemsCollection : Collection<ValueListItem>
     {
-        public event EventHandler Changed;
+        internal event EventHandler Changed;
         public ValueListItem Add(object dataValue, string displayText)
         {
             ValueListItem item = new ValueListItem(dataValue, displayText);

@@ -121,7 +121,9 @@ namespace EvviTra.Interface.Dialogs
 
             string url = twitter.AuthorizationLinkGet();
 
-            Process.Start( url );
+            // Mono 6.8 hands no URL to a browser (Process.Start throws): the link is then shown.
+            try { Process.Start( url ); }
+            catch( System.ComponentModel.Win32Exception ) { UI.Notice( url ); }
 
             if( DialogResult.OK == MessageBox.Show("Pairtrade Finder will now open the authorization page in an external browser." +
                                                    "Please click OK when you have approved the Pairtrade Finder application for use.",

@@ -32,7 +32,7 @@ namespace EvviTra.Interface.Dialogs
             this.ultraLabel1.Name = "ultraLabel1";
             this.ultraLabel1.Size = new System.Drawing.Size(400, 32);
             this.ultraLabel1.TabIndex = 0;
-            this.ultraLabel1.Text = "Pairtrade Finder keeps its data in a database. Choose the folder to create it in.";
+            this.ultraLabel1.Text = "EvviTra keeps its data in a database. Choose the folder to create it in.";
             // 
             // txtLocation
             // 

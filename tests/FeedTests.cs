@@ -1,0 +1,183 @@
+using System;
+using System.Linq;
+using EvviTra.Properties;
+using Xunit;
+
+namespace EvviTra.Tests
+{
+    /// <summary>
+    /// Price feeds and live updates (JOBS.md 3, 4, 22, 23): Yahoo and IQ Feed through the
+    /// stand-ins, pairs loaded and updated by the engine, signals recorded, the status-bar lights.
+    /// </summary>
+    public class FeedTests
+    {
+        /// <summary>A group on the exchange, as the Workspace's portfolioAdd stores it.</summary>
+        static long Group(int feed, string exchangeName)
+        {
+            if (!Exchanges.List.Any(x => x.exchange == exchangeName))
+                Exchanges.AddExchange(Exchanges.AvailableList.First(x => x.exchange == exchangeName));
+            long exchange = Exchanges.List.First(x => x.exchange == exchangeName).ID;
+            var group = new Portfolio("Group " + feed, exchange, 1, feed)
+            {
+                StandardDeviationLookback = 20, RatioLookback = 20, StretchLookback = 20,
+                ExitStretch = 0.5m, TradeValuePerSide = 10000
+            };
+            group.SaveChanges();
+            return group.ID;
+        }
+
+        /// <summary>A stock added to the group by code, as StockBulkAdd does.</summary>
+        static StockItem Stock(long group, string code)
+        {
+            StockItem stock = dataGrabber.GetStockItem(code, group);
+            Assert.NotNull(stock);
+            stock.BackDataYears = 1;
+            stock.SaveChanges();
+            stock.UpdateHistory();
+            return stock;
+        }
+
+        static void Close()
+        {
+            if (Program.engine != null)
+                foreach (WatchItem item in Program.engine.GetWatchList())
+                    item.InternalActive = false;
+            Env.CloseWorkspace();
+            Settings.Default.useIQFeed = false;
+        }
+
+        [Fact]
+        public void YahooGroupDownloadsHistoryAndQuoteWithTheExchangeExtension()
+        {
+            Env.NewDatabase();
+            Env.WritePrices("YHA.TO", 60, i => 10 + i);
+            Env.OpenWorkspace();
+            try
+            {
+                long group = Group(0, "Toronto Stock Exchange");
+                StockItem stock = Stock(group, "YHA");
+                Assert.Equal("YHA", stock.Code);
+                Assert.Equal(69m, stock.Close);
+                Assert.Equal(69.69m, stock.High);
+                var history = new StockItem(stock.ID).History(DateTime.MinValue);
+                Assert.Equal(60, history.Count);
+                Assert.Equal(10m, history.First().Close);
+                Assert.Equal(history.Last().Date, stock.LastTrade.Date);
+            }
+            finally { Close(); }
+        }
+
+        [Fact]
+        public void IQFeedGroupDownloadsHistoryAndQuote()
+        {
+            Env.NewDatabase();
+            Env.WritePrices("IQA", 60, i => 30 + i);
+            Settings.Default.useIQFeed = true;
+            Workspace ws = Env.OpenWorkspace();
+            try
+            {
+                Assert.True(Env.WaitFor(() => ws.iqOn));
+                Assert.Contains(Portfolio.DataFeeds("NASDAQ Stock Exchange"), f => f.id == 1);
+                long group = Group(1, "NASDAQ Stock Exchange");
+                StockItem stock = Stock(group, "IQA");
+                Assert.True(IQFeed.Connected);
+                Assert.Equal(89m, stock.Close);
+                var history = new StockItem(stock.ID).History(DateTime.MinValue);
+                Assert.Equal(60, history.Count);
+                Assert.Equal(30m, history.First().Close);
+                Assert.Equal(history.Last().Date, stock.LastTrade.Date);
+            }
+            finally { Close(); }
+        }
+
+        [Fact]
+        public void PairThatCrossesALayerRecordsEntryAndOnItsReturnToTheMeanTheExit()
+        {
+            Env.NewDatabase();
+            Settings.Default.playBuySignal = true;
+            Settings.Default.playExitTrigger = true;
+            Func<int, double> right = i => 20 + 0.1 * Math.Cos(i);
+            Env.WritePrices("SGL", 60, i => 20 + 0.1 * Math.Sin(i));
+            Env.WritePrices("SGR", 60, right);
+            Env.OpenWorkspace();
+            try
+            {
+                long group = Group(0, "NASDAQ Stock Exchange");
+                long left = Stock(group, "SGL").ID, rightId = Stock(group, "SGR").ID;
+                var pair = new WatchItem(group, left, rightId, 10000, true);
+                int updates = 0;
+                pair.WatchItemUpdated += (s, e) => updates++;
+                Assert.True(Env.WaitFor(() => updates > 0));
+                Assert.Empty(TradeHistoryTrigger.List(DateTime.MinValue));
+
+                // The right stock jumps: its ratio crosses the first layer.
+                Env.WritePrices("SGR", 60, i => i == 59 ? 21 : right(i));
+                Assert.True(Env.WaitFor(() => TradeHistoryTrigger.List(DateTime.MinValue).Any(t => t.Type == "Buy / Sell")), "entry");
+                var entry = TradeHistoryTrigger.List(DateTime.MinValue).First();
+                Assert.Equal(1, entry.CurrentLayer);
+                Assert.Equal(21m, entry.RightClosePrice);
+                Assert.Equal('R', entry.SellSide);
+
+                // Back to its mean: the trade exits.
+                Env.WritePrices("SGR", 60, right);
+                Assert.True(Env.WaitFor(() => TradeHistoryTrigger.List(DateTime.MinValue).Any(t => t.Type == "Exit")), "exit");
+            }
+            finally { Close(); }
+        }
+
+        [Fact]
+        public void EngineLoadsStoredPairsAtStartAndKeepsThemUpdating()
+        {
+            Env.NewDatabase();
+            Env.WritePrices("ENL", 40, i => 10 + i % 3);
+            Env.WritePrices("ENR", 40, i => 12 + i % 4);
+            Env.OpenWorkspace();
+            long id;
+            try
+            {
+                long group = Group(0, "NASDAQ Stock Exchange");
+                id = new WatchItem(group, Stock(group, "ENL").ID, Stock(group, "ENR").ID, 5000, true).ID;
+            }
+            finally { Close(); }
+
+            Env.OpenWorkspace();
+            try
+            {
+                Assert.True(Env.WaitFor(() => Program.engine.GetWatchItem(id) != null));
+                int updates = 0;
+                Program.engine.GetWatchItem(id).WatchItemUpdated += (s, e) => updates++;
+                Assert.True(Env.WaitFor(() => updates > 1));
+            }
+            finally { Close(); }
+        }
+
+        [Fact]
+        public void LightsFollowTheFeeds()
+        {
+            Env.NewDatabase();
+            Env.WritePrices("LIT", 20, i => 5 + i);
+            Settings.Default.useIQFeed = true;
+            Workspace ws = Env.OpenWorkspace();
+            try
+            {
+                long group = Group(0, "NASDAQ Stock Exchange");
+                Stock(group, "LIT");
+                Assert.True(Env.WaitFor(() => ws.internetOn && ws.iqOn), "on " + ws.internetOn + ws.iqOn);
+
+                Env.StopStandIn();
+                try
+                {
+                    Assert.Null(dataGrabber.GetStockItem("LIT", group));
+                    Assert.False(ws.internetOn);
+                    Assert.True(Env.WaitFor(() => !ws.iqOn), "iq off");
+                }
+                finally { Env.StartStandIn(); }
+
+                Assert.NotNull(dataGrabber.GetStockItem("LIT", group));
+                Assert.True(ws.internetOn);
+                Assert.True(Env.WaitFor(() => ws.iqOn), "iq on again");
+            }
+            finally { Close(); }
+        }
+    }
+}
