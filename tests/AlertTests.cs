@@ -181,40 +181,50 @@ namespace EvviTra.Tests
 
         /// <summary>
         /// Daily prices for every calendar day up to today (so today's signal is within the alert
-        /// window on any weekday): the right stock leaps on the last day, a signal on the pair.
+        /// window on any day); with the leap, the right stock leaps on the last day.
         /// </summary>
-        static long GroupWithSignalToday(bool enableAlerts)
+        static void WritePairPrices(bool leap)
         {
-            Env.NewDatabase();
             for (int s = 0; s < 2; s++)
             {
                 var lines = new List<string> { "Date,Open,High,Low,Close,Volume" };
                 for (int i = 0; i < 60; i++)
                 {
-                    decimal c = s == 0 ? 20 + ((i + 1) % 2) * 0.2m : i == 59 ? 30 : 20 + (i % 3) * 0.2m;
+                    decimal c = s == 0 ? 20 + ((i + 1) % 2) * 0.2m : i == 59 && leap ? 30 : 20 + (i % 3) * 0.2m;
                     lines.Insert(1, string.Format(CultureInfo.InvariantCulture, "{0:yyyy-MM-dd},{1:0.00},{1:0.00},{1:0.00},{1:0.00},100000", DateTime.Today.AddDays(i - 59), c));
                 }
                 File.WriteAllLines(Path.Combine(Env.Prices, (s == 0 ? "ALL" : "ARR") + ".csv"), lines);
             }
+        }
+
+        /// <summary>
+        /// A watched pair of a group that updates quietly until the right stock leaps today: the
+        /// update that sees the leap records the signal, as it would live.
+        /// </summary>
+        static TradeHistoryTrigger SignalToday(bool enableAlerts)
+        {
+            WritePairPrices(false);
+            // Stocks are added with the Workspace open (the quote download reports to its status bar).
+            Env.OpenWorkspace();
+            Assert.True(Env.WaitFor(() => Program.engine != null));
             Exchanges.AddExchange(new Exchanges.ExchangeListItem { country = "Australia", exchange = "ASX", extension = "N/A" });
-            var group = new Portfolio("Alerted", Exchanges.List[0].ID, 60, 0) { StandardDeviationLookback = 20, RatioLookback = 20, StretchLookback = 20, ExitStretch = 0.5m, TradeValuePerSide = 10000, EnableAlerts = enableAlerts };
+            var group = new Portfolio("Alerted", Exchanges.List[0].ID, 1, 0) { StandardDeviationLookback = 20, RatioLookback = 20, StretchLookback = 20, ExitStretch = 0.5m, TradeValuePerSide = 10000, EnableAlerts = enableAlerts };
             group.SaveChanges();
             foreach (string code in new[] { "ALL", "ARR" })
             {
-                StockItem stock = dataGrabber.GetStockItem(code, group.ID);
+                StockItem stock = Env.Ui(() => dataGrabber.GetStockItem(code, group.ID));
                 stock.BackDataYears = 1;
                 stock.SaveChanges();
                 stock.UpdateHistory();
             }
-            return group.ID;
-        }
+            long[] ids = StockItem.List(group.ID).Select(s => s.ID).ToArray();
+            WatchItem pair = Env.Ui(() => new WatchItem(group.ID, ids[0], ids[1], 10000, true));
+            int updates = 0;
+            pair.WatchItemUpdated += (sender, e) => updates++;
+            Assert.True(Env.WaitFor(() => updates > 0));
+            Assert.Empty(TradeHistoryTrigger.List(DateTime.Today));
 
-        /// <summary>Opens the workspace, makes the pair and waits for today's recorded signal.</summary>
-        static TradeHistoryTrigger SignalToday(long group)
-        {
-            Assert.True(Env.WaitFor(() => Program.engine != null));
-            long[] ids = StockItem.List(group).Select(s => s.ID).ToArray();
-            Env.Ui(() => new WatchItem(group, ids[0], ids[1], 10000, true));
+            WritePairPrices(true);
             Func<TradeHistoryTrigger.TradeHistoryTriggerListItem> today = () => TradeHistoryTrigger.List(DateTime.Today).FirstOrDefault();
             Assert.True(Env.WaitFor(() => today() != null));
             return new TradeHistoryTrigger(today().ID);
@@ -223,7 +233,7 @@ namespace EvviTra.Tests
         [Fact]
         public void SignalIsAlertedByCsvFileMailAndTweetWithTheMessageSendAlertBuilds()
         {
-            long group = GroupWithSignalToday(true);
+            Env.NewDatabase();
             string folder = Path.Combine(Env.Root, "alerts-" + Guid.NewGuid().ToString("N"));
             Directory.CreateDirectory(folder);
             using (var smtp = new SmtpReceiver())
@@ -238,18 +248,21 @@ namespace EvviTra.Tests
                 Settings.Default.sendAlertsToTwitterChannel = true;
                 Settings.Default.token = "1000-token";
                 Settings.Default.secretToken = "secret";
-                Env.OpenWorkspace();
                 try
                 {
-                    TradeHistoryTrigger t = SignalToday(group);
+                    TradeHistoryTrigger t = SignalToday(true);
                     // The right stock leapt, so the ratio fell: the left one is bought.
                     Assert.Equal('L', t.BuySide);
-                    string msg = string.Format("{0} Enter Trade ALL/ARR - Long ALL at {1}, Short ARR at {2} Layer {3}",
-                        DateTime.Today.ToShortDateString(), t.LeftClosePrice, t.RightClosePrice, t.CurrentLayer);
                     string csv = Path.Combine(folder, t.ID + ".csv");
                     Assert.True(Env.WaitFor(() => File.Exists(csv)));
-                    Assert.Equal("\"" + msg + "\",ALL,ARR," + t.LeftClosePrice + "," + t.RightClosePrice + ",L," + t.CurrentLayer + ",Alerted",
-                        File.ReadAllLines(csv).Single());
+                    // The message sendAlert builds, then the pair, the closes, the side, the layer and the group.
+                    string line = File.ReadAllLines(csv).Single();
+                    Match m = Regex.Match(line, "^\"(" + Regex.Escape(DateTime.Today.ToShortDateString()) +
+                        " Enter Trade ALL/ARR - Long ALL at ([0-9.]+), Short ARR at ([0-9.]+) Layer 1)\",ALL,ARR,([0-9.]+),([0-9.]+),L,1,Alerted$");
+                    Assert.True(m.Success, line);
+                    Assert.Equal(new[] { t.LeftClosePrice, t.RightClosePrice, t.LeftClosePrice, t.RightClosePrice },
+                        new[] { 2, 3, 4, 5 }.Select(g => decimal.Parse(m.Groups[g].Value, CultureInfo.InvariantCulture)).ToArray());
+                    string msg = m.Groups[1].Value;
                     Assert.True(Env.WaitFor(() => smtp.Received(msg)));
                     Assert.True(Env.WaitFor(() => File.Exists(Env.StatusFile) && File.ReadAllLines(Env.StatusFile).Contains(msg)));
                 }
@@ -264,15 +277,14 @@ namespace EvviTra.Tests
         [Fact]
         public void SignalOfAGroupWithAlertsOffIsRecordedButNotAlerted()
         {
-            long group = GroupWithSignalToday(false);
+            Env.NewDatabase();
             string folder = Path.Combine(Env.Root, "alerts-" + Guid.NewGuid().ToString("N"));
             Directory.CreateDirectory(folder);
             Settings.Default.sendAlertsToCSVFile = true;
             Settings.Default.sendAlertsToCSVFileSaveLocation = folder;
-            Env.OpenWorkspace();
             try
             {
-                SignalToday(group);
+                SignalToday(false);
                 Env.Pump(1000);
                 Assert.Empty(Directory.GetFiles(folder));
             }

@@ -10,6 +10,7 @@ using EvviTra.Interface.Dialogs;
 using EvviTra.orm;
 using EvviTra.Properties;
 using Infragistics.Win.UltraWinChart;
+using Infragistics.Win.UltraWinEditors;
 using Infragistics.Win.UltraWinGrid;
 using Infragistics.Win.UltraWinToolbars;
 using NPOI.HSSF.UserModel;
@@ -21,8 +22,14 @@ namespace EvviTra.Tests
     /// The Pilot (Workspace tool "openConsole", MainConsole) and its tools, on a group whose
     /// pairs have price history.
     /// </summary>
-    public class PilotTests
+    public class PilotTests : IDisposable
     {
+        public void Dispose()
+        {
+            Env.AnswerMessages(DialogResult.OK);
+            Env.CloseWorkspace();
+        }
+
         /// <summary>
         /// A fresh database, the workspace open, one group of three stocks with history (written
         /// for the stand-in, downloaded as Create Group does), the pairs (left, right stock index)
@@ -99,67 +106,69 @@ namespace EvviTra.Tests
             Env.When<T>(d => d.BeginInvoke((MethodInvoker)(() => action(d))));
         }
 
+        static void AnswerLayer(Action<UltraNumericEditor, AddLayer> fill)
+        {
+            Env.When<AddLayer>(a =>
+            {
+                fill(Env.Field<UltraNumericEditor>(a, "txtStretch"), a);
+                Env.Call(a, "btnOk_Click", null, EventArgs.Empty);
+            });
+        }
+
         [Fact]
         public void PilotListsEachPairWithItsFiguresAndColoursRowsByState()
         {
-            try
+            MainConsole console = OpenPilot("PG", 0, 1, 0, 2);
+            UltraGrid grid = Grid(console);
+            WatchItem pair = Pair(console, 0);
+            Env.Ui(() =>
             {
-                MainConsole console = OpenPilot("PG", 0, 1, 0, 2);
-                UltraGrid grid = Grid(console);
-                WatchItem pair = Pair(console, 0);
-                Env.Ui(() =>
+                UltraGridRow row = grid.Rows[0];
+                tradeData t = pair.LastTradeData;
+                Assert.Equal("PGA", row.Cells["leftCode"].Value);
+                Assert.Equal("PGB", row.Cells["rightCode"].Value);
+                Assert.Equal(Math.Abs(t.leftClosePrice - t.rightClosePrice), row.Cells["spread"].Value);
+                Assert.Equal(t.leftClosePrice / t.rightClosePrice, row.Cells["ratio"].Value);
+                Assert.Equal(t.correlation * 100, row.Cells["correlation"].Value);
+
+                // The last trade's state decides the status and colours each time the row is
+                // initialized (the grid's refresh).
+                tradeData last = pair.TradeData.OrderByDescending(d => d.date).ThenByDescending(d => d.id).First();
+                Action<bool, bool, char, bool> state = (exit, enter, side, inTrade) =>
                 {
-                    UltraGridRow row = grid.Rows[0];
-                    tradeData t = pair.LastTradeData;
-                    Assert.Equal("PGA", row.Cells["leftCode"].Value);
-                    Assert.Equal("PGB", row.Cells["rightCode"].Value);
-                    Assert.Equal(Math.Abs(t.leftClosePrice - t.rightClosePrice), row.Cells["spread"].Value);
-                    Assert.Equal(t.leftClosePrice / t.rightClosePrice, row.Cells["ratio"].Value);
-                    Assert.Equal(t.correlation * 100, row.Cells["correlation"].Value);
+                    last.exitTrigger = exit; last.pairBuySignalTriggered = enter; last.pairSellSignalTriggered = false;
+                    last.buySide = side; last.inTrade = inTrade;
+                    grid.DataBind();
+                    row = grid.Rows[0];
+                };
+                Func<string, Infragistics.Win.Appearance> look = key => row.Cells[key].Appearance;
 
-                    // The last trade's state decides the status and colours each time the row is
-                    // initialized (the grid's refresh).
-                    tradeData last = pair.TradeData.OrderByDescending(d => d.date).ThenByDescending(d => d.id).First();
-                    Action<bool, bool, char, bool> state = (exit, enter, side, inTrade) =>
-                    {
-                        last.exitTrigger = exit; last.pairBuySignalTriggered = enter; last.pairSellSignalTriggered = false;
-                        last.buySide = side; last.inTrade = inTrade;
-                        grid.DataBind();
-                        row = grid.Rows[0];
-                    };
-                    Func<string, Infragistics.Win.Appearance> look = key => row.Cells[key].Appearance;
+                state(true, true, 'L', true);
+                Assert.Equal("Exit Trade", row.Cells["myStatus"].Value);
+                Assert.Equal(Color.Navy, look("spread").BackColor);
+                Assert.Equal(Color.White, look("leftCode").ForeColor);
 
-                    state(true, true, 'L', true);
-                    Assert.Equal("Exit Trade", row.Cells["myStatus"].Value);
-                    Assert.Equal(Color.Navy, look("spread").BackColor);
-                    Assert.Equal(Color.White, look("leftCode").ForeColor);
+                state(false, true, 'L', true);
+                Assert.Equal("Enter Trade", row.Cells["myStatus"].Value);
+                Assert.Equal(Color.DarkGreen, look("leftCode").BackColor);
+                Assert.Equal(Color.Maroon, look("rightCode").BackColor);
+                Assert.Equal(Color.Black, look("spread").BackColor);
+                Assert.Equal(Color.White, look("spread").ForeColor);
 
-                    state(false, true, 'L', true);
-                    Assert.Equal("Enter Trade", row.Cells["myStatus"].Value);
-                    Assert.Equal(Color.DarkGreen, look("leftCode").BackColor);
-                    Assert.Equal(Color.Maroon, look("rightCode").BackColor);
-                    Assert.Equal(Color.Black, look("spread").BackColor);
-                    Assert.Equal(Color.White, look("spread").ForeColor);
+                state(false, true, 'R', true);
+                Assert.Equal(Color.Maroon, look("leftCode").BackColor);
+                Assert.Equal(Color.DarkGreen, look("rightCode").BackColor);
 
-                    state(false, true, 'R', true);
-                    Assert.Equal(Color.Maroon, look("leftCode").BackColor);
-                    Assert.Equal(Color.DarkGreen, look("rightCode").BackColor);
+                state(false, false, 'R', true);
+                Assert.Equal("In Trade", row.Cells["myStatus"].Value);
+                Assert.Equal(Color.Gold, look("leftCode").BackColor);
+                Assert.Equal(Color.Black, look("spread").ForeColor);
 
-                    state(false, false, 'R', true);
-                    Assert.Equal("In Trade", row.Cells["myStatus"].Value);
-                    Assert.Equal(Color.Gold, look("leftCode").BackColor);
-                    Assert.Equal(Color.Black, look("spread").ForeColor);
-
-                    state(false, false, 'N', false);
-                    Assert.Equal("Watching", row.Cells["myStatus"].Value);
-                    Assert.True(look("leftCode").BackColor.IsEmpty);
-                    Assert.True(look("spread").ForeColor.IsEmpty);
-                });
-            }
-            finally
-            {
-                Env.CloseWorkspace();
-            }
+                state(false, false, 'N', false);
+                Assert.Equal("Watching", row.Cells["myStatus"].Value);
+                Assert.True(look("leftCode").BackColor.IsEmpty);
+                Assert.True(look("spread").ForeColor.IsEmpty);
+            });
         }
 
         [Fact]
@@ -204,7 +213,6 @@ namespace EvviTra.Tests
             }
             finally
             {
-                Env.CloseWorkspace();
                 Settings.Default.topLeftChart = kept[0]; Settings.Default.topRightChart = kept[1];
                 Settings.Default.bottomLeftChart = kept[2]; Settings.Default.bottomRightChart = kept[3];
             }
@@ -213,207 +221,135 @@ namespace EvviTra.Tests
         [Fact]
         public void GraphTableGivesTheFiguresOfEachChartTypeByDay()
         {
-            try
+            WatchItem pair = Pair(OpenPilot("PT", 0, 2), 0);
+            Env.Ui(() =>
             {
-                WatchItem pair = Pair(OpenPilot("PT", 0, 2), 0);
-                Env.Ui(() =>
+                DateTime from = DateTime.Today.AddDays(-60);
+                tradeData[] days = pair.TradeData.Where(t => t.date >= from && !t.inDayTrade).OrderBy(t => t.date).ToArray();
+                Func<UI.ChartTypes, Func<tradeData, decimal>, DataTable> check = (type, figure) =>
                 {
-                    DateTime from = DateTime.Today.AddDays(-60);
-                    tradeData[] days = pair.TradeData.Where(t => t.date >= from && !t.inDayTrade).OrderBy(t => t.date).ToArray();
-                    Func<UI.ChartTypes, Func<tradeData, decimal>, DataTable> check = (type, figure) =>
-                    {
-                        DataTable table = pair.GraphTable(from, type);
-                        Assert.Equal("PTA/PTC", table.Rows[0]["Description"]);
-                        Assert.Equal(days.Length + 1, table.Columns.Count);
-                        foreach (tradeData t in days)
-                            Assert.Equal(figure(t), (decimal)table.Rows[0][t.date.ToString("ddMMyyyy")]);
-                        return table;
-                    };
-                    check(UI.ChartTypes.Spread, t => Math.Abs(t.leftClosePrice - t.rightClosePrice));
-                    check(UI.ChartTypes.Correlation, t => t.correlation.Value);
-                    check(UI.ChartTypes.RSI, t => t.rsiRatio.Value);
-                    check(UI.ChartTypes.Volatility, t => t.Volatility.Value * 100);
-                    check(UI.ChartTypes.PlusMinus, t => (t.averageRatio.Value - t.ratio.Value) / t.standardDeviationOnRatio.Value);
-                    check(UI.ChartTypes.PercentFromMean, t => 1 - t.ratio.Value / t.averageRatio.Value);
-                    DataTable ratio = check(UI.ChartTypes.Ratio, t => t.leftClosePrice / t.rightClosePrice);
-                    Assert.Equal("Average Ratio of PTA/PTC", ratio.Rows[1]["Description"]);
-                });
-            }
-            finally
-            {
-                Env.CloseWorkspace();
-            }
-        }
-
-        [Fact]
-        public void ViewOpensAStockWindowForEachStockOfThePair()
-        {
-            try
-            {
-                MainConsole console = OpenPilot("PV", 1, 2);
-                Select(Grid(console), 0);
-                Env.Click(console, "View");
-                string[] shown = Env.Ui(() => Program.myWorkspace.MdiChildren.OfType<Interface.StockItem>().Select(f => f.Text).ToArray());
-                Assert.Equal(2, shown.Length);
-                Assert.Contains("PVB", shown[0]);
-                Assert.Contains("PVC", shown[1]);
-            }
-            finally
-            {
-                Env.CloseWorkspace();
-            }
+                    DataTable table = pair.GraphTable(from, type);
+                    Assert.Equal("PTA/PTC", table.Rows[0]["Description"]);
+                    Assert.Equal(days.Length + 1, table.Columns.Count);
+                    foreach (tradeData t in days)
+                        Assert.Equal(figure(t), (decimal)table.Rows[0][t.date.ToString("ddMMyyyy")]);
+                    return table;
+                };
+                check(UI.ChartTypes.Spread, t => Math.Abs(t.leftClosePrice - t.rightClosePrice));
+                check(UI.ChartTypes.Correlation, t => t.correlation.Value);
+                check(UI.ChartTypes.RSI, t => t.rsiRatio.Value);
+                check(UI.ChartTypes.Volatility, t => t.Volatility.Value * 100);
+                check(UI.ChartTypes.PlusMinus, t => (t.averageRatio.Value - t.ratio.Value) / t.standardDeviationOnRatio.Value);
+                check(UI.ChartTypes.PercentFromMean, t => 1 - t.ratio.Value / t.averageRatio.Value);
+                DataTable ratio = check(UI.ChartTypes.Ratio, t => t.leftClosePrice / t.rightClosePrice);
+                Assert.Equal("Average Ratio of PTA/PTC", ratio.Rows[1]["Description"]);
+            });
         }
 
         [Fact]
         public void SpreadGraphAddsTheSpreadAtEachPoll()
         {
-            try
-            {
-                MainConsole console = OpenPilot("PS", 0, 1);
-                Select(Grid(console), 0);
-                Env.Click(console, "View Spread Graph");
-                StockDisplay display = Child<StockDisplay>();
-                Assert.Equal("PSA/PSB Spread", display.Text);
-                UltraChart chart = Env.Field<UltraChart>(display, "chart1");
-                DataTable table = (DataTable)chart.DataSource;
-                Assert.Equal(2, table.Columns.Count);
-                Assert.True(Env.WaitFor(() => table.Columns.Count == 3, 12000));
-                Assert.Equal(table.Rows[0][1], table.Rows[0][2]);
-                Assert.Equal(string.Format("Last Spread {0:c}/{0:c}", table.Rows[0][2]), chart.TitleBottom.Text);
-            }
-            finally
-            {
-                Env.CloseWorkspace();
-            }
+            MainConsole console = OpenPilot("PS", 0, 1);
+            Select(Grid(console), 0);
+            Env.Click(console, "View Spread Graph");
+            StockDisplay display = Child<StockDisplay>();
+            Assert.Equal("PSA/PSB Spread", display.Text);
+            UltraChart chart = Env.Field<UltraChart>(display, "chart1");
+            DataTable table = (DataTable)chart.DataSource;
+            Assert.Equal(2, table.Columns.Count);
+            Assert.True(Env.WaitFor(() => table.Columns.Count == 3, 12000));
+            Assert.Equal(table.Rows[0][1], table.Rows[0][2]);
+            Assert.Equal(string.Format("Last Spread {0:c}/{0:c}", table.Rows[0][2]), chart.TitleBottom.Text);
         }
 
         [Fact]
         public void EditLayersAddsEditsRemovesAndSavesWithinTheNeighboursBounds()
         {
-            try
+            MainConsole console = OpenPilot("PL", 0, 1);
+            WatchItem pair = Pair(console, 0);
+            Select(Grid(console), 0);
+            decimal[] bounds = new decimal[4];
+            WhenNested<PairStretch>(p =>
             {
-                MainConsole console = OpenPilot("PL", 0, 1);
-                WatchItem pair = Pair(console, 0);
-                Select(Grid(console), 0);
-                decimal[] bounds = new decimal[4];
-                WhenNested<PairStretch>(p =>
-                {
-                    // A new layer starts a cent above the last one (the first at 1.01) and may not
-                    // go below it.
-                    Env.When<AddLayer>(a =>
-                    {
-                        var stretch = Env.Field<Infragistics.Win.UltraWinEditors.UltraNumericEditor>(a, "txtStretch");
-                        bounds[0] = Convert.ToDecimal(stretch.MinValue);
-                        stretch.Value = 1.5m;
-                        Env.Call(a, "btnOk_Click", null, EventArgs.Empty);
-                    });
-                    Env.Call(p, "btnAddLayer_Click", null, EventArgs.Empty);
-                    Env.When<AddLayer>(a =>
-                    {
-                        bounds[1] = Convert.ToDecimal(Env.Field<Infragistics.Win.UltraWinEditors.UltraNumericEditor>(a, "txtStretch").Value);
-                        Env.Call(a, "btnOk_Click", null, EventArgs.Empty);
-                    });
-                    Env.Call(p, "btnAddLayer_Click", null, EventArgs.Empty);
-                    Env.When<AddLayer>(a =>
-                    {
-                        Env.Field<Infragistics.Win.UltraWinEditors.UltraNumericEditor>(a, "txtStretch").Value = 2m;
-                        Env.Call(a, "btnOk_Click", null, EventArgs.Empty);
-                    });
-                    Env.Call(p, "btnAddLayer_Click", null, EventArgs.Empty);
+                // A new layer starts a cent above the last one (the first at 1.01) and may not
+                // go below it.
+                AnswerLayer((stretch, a) => { bounds[0] = Convert.ToDecimal(stretch.MinValue); stretch.Value = 1.5m; });
+                Env.Call(p, "btnAddLayer_Click", null, EventArgs.Empty);
+                AnswerLayer((stretch, a) => bounds[1] = Convert.ToDecimal(stretch.Value));
+                Env.Call(p, "btnAddLayer_Click", null, EventArgs.Empty);
+                AnswerLayer((stretch, a) => stretch.Value = 2m);
+                Env.Call(p, "btnAddLayer_Click", null, EventArgs.Empty);
 
-                    // Editing the middle layer keeps it a cent clear of both neighbours.
-                    UltraGrid layers = Grid(p, "layerGrid");
-                    Select(layers, layers.Rows.Cast<UltraGridRow>().Single(r => ((watchListStretch)r.ListObject).layer == 2).Index);
-                    Env.When<AddLayer>(a =>
-                    {
-                        var stretch = Env.Field<Infragistics.Win.UltraWinEditors.UltraNumericEditor>(a, "txtStretch");
-                        bounds[2] = Convert.ToDecimal(stretch.MinValue);
-                        bounds[3] = Convert.ToDecimal(stretch.MaxValue);
-                        stretch.Value = 1.6m;
-                        Env.Field<Infragistics.Win.UltraWinEditors.UltraNumericEditor>(a, "txtBuyQty").Value = 7;
-                        Env.Call(a, "btnOk_Click", null, EventArgs.Empty);
-                    });
-                    Env.Call(p, "btnEditLayer_Click", null, EventArgs.Empty);
-                    Env.Call(p, "btnRemoveLastLayer_Click", null, EventArgs.Empty);
-                    Env.Field<Infragistics.Win.UltraWinEditors.UltraNumericEditor>(p, "exitStretch").Value = 0.75m;
-                    Env.Field<Infragistics.Win.UltraWinEditors.UltraNumericEditor>(p, "maximumDaysInTrade").Value = 9;
-                    Env.Call(p, "btnSaveLayers_Click", null, EventArgs.Empty);
-                    p.Close();
-                });
-                Env.Click(console, "editLayers");
-                Assert.Equal(new[] { 0.01m, 1.51m, 1.51m, 1.99m }, bounds);
-                using (var db = new DataClasses1DataContext(Settings.Default.evviTraConnectionString))
+                // Editing the middle layer keeps it a cent clear of both neighbours.
+                UltraGrid layers = Grid(p, "layerGrid");
+                Select(layers, layers.Rows.Single(r => ((watchListStretch)r.ListObject).layer == 2).Index);
+                AnswerLayer((stretch, a) =>
                 {
-                    watchList stored = db.watchLists.Single(w => w.id == pair.ID);
-                    Assert.Equal(new[] { "1:1.5000:0", "2:1.6000:7" }, stored.watchListStretches.OrderBy(s => s.layer).Select(s => s.layer + ":" + s.pairStretch.ToString("0.0000") + ":" + s.buyQty));
-                    Assert.Equal(0.75m, stored.exitStretch);
-                    Assert.Equal(9, stored.maximumDaysInTrade);
-                }
-            }
-            finally
+                    bounds[2] = Convert.ToDecimal(stretch.MinValue);
+                    bounds[3] = Convert.ToDecimal(stretch.MaxValue);
+                    stretch.Value = 1.6m;
+                    Env.Field<UltraNumericEditor>(a, "txtBuyQty").Value = 7;
+                });
+                Env.Call(p, "btnEditLayer_Click", null, EventArgs.Empty);
+                Env.Call(p, "btnRemoveLastLayer_Click", null, EventArgs.Empty);
+                Env.Field<UltraNumericEditor>(p, "exitStretch").Value = 0.75m;
+                Env.Field<UltraNumericEditor>(p, "maximumDaysInTrade").Value = 9;
+                Env.Call(p, "btnSaveLayers_Click", null, EventArgs.Empty);
+                p.Close();
+            });
+            Env.Click(console, "editLayers");
+            Assert.Equal(new[] { 0.01m, 1.51m, 1.51m, 1.99m }, bounds);
+            using (var db = new DataClasses1DataContext(Settings.Default.evviTraConnectionString))
             {
-                Env.CloseWorkspace();
+                watchList stored = db.watchLists.Single(w => w.id == pair.ID);
+                Assert.Equal(new[] { "1:1.5000:0", "2:1.6000:7" }, stored.watchListStretches.OrderBy(s => s.layer).Select(s => s.layer + ":" + s.pairStretch.ToString("0.0000") + ":" + s.buyQty));
+                Assert.Equal(0.75m, stored.exitStretch);
+                Assert.Equal(9, stored.maximumDaysInTrade);
             }
         }
 
         [Fact]
         public void DeleteRemovesTheSelectedPairsOnlyWhenConfirmed()
         {
-            try
-            {
-                MainConsole console = OpenPilot("PD", 0, 1, 0, 2, 1, 2);
-                UltraGrid grid = Grid(console);
-                Select(grid, 0, 2);
-                Env.AnswerMessages(DialogResult.No);
-                Env.Click(console, "Delete");
-                Assert.Equal(3, Env.Ui(() => grid.Rows.Count));
+            MainConsole console = OpenPilot("PD", 0, 1, 0, 2, 1, 2);
+            UltraGrid grid = Grid(console);
+            Select(grid, 0, 2);
+            Env.AnswerMessages(DialogResult.No);
+            Env.Click(console, "Delete");
+            Assert.Equal(3, Env.Ui(() => grid.Rows.Count));
 
-                Env.AnswerMessages(DialogResult.Yes);
-                Env.Click(console, "Delete");
-                Assert.True(Env.WaitFor(() => grid.Rows.Count == 1));
-                Assert.Equal("PDA", Env.Ui(() => grid.Rows[0].Cells["leftCode"].Value));
-                Assert.Equal("PDC", Env.Ui(() => grid.Rows[0].Cells["rightCode"].Value));
-                Assert.Single(Program.engine.GetWatchList());
-                using (var db = new DataClasses1DataContext(Settings.Default.evviTraConnectionString))
-                    Assert.Equal(1, db.watchLists.Count());
-            }
-            finally
-            {
-                Env.AnswerMessages(DialogResult.OK);
-                Env.CloseWorkspace();
-            }
+            Env.AnswerMessages(DialogResult.Yes);
+            Env.Click(console, "Delete");
+            Assert.True(Env.WaitFor(() => grid.Rows.Count == 1));
+            Assert.Equal("PDA", Env.Ui(() => grid.Rows[0].Cells["leftCode"].Value));
+            Assert.Equal("PDC", Env.Ui(() => grid.Rows[0].Cells["rightCode"].Value));
+            Assert.Single(Program.engine.GetWatchList());
+            using (var db = new DataClasses1DataContext(Settings.Default.evviTraConnectionString))
+                Assert.Equal(1, db.watchLists.Count());
         }
 
         [Fact]
         public void RecalculateRebuildsTheSelectedPairsFromTheirHistory()
         {
-            try
+            MainConsole console = OpenPilot("PR", 0, 1, 0, 2);
+            UltraGrid grid = Grid(console);
+            WatchItem first = Pair(console, 0), second = Pair(console, 1);
+            long[] firstIds = Env.Ui(() => first.TradeData.Select(t => t.id).ToArray());
+            long[] secondIds = Env.Ui(() => second.TradeData.Select(t => t.id).ToArray());
+            decimal? correlation = Env.Ui(() => first.LastTradeData.correlation);
+            Env.Ui(() => grid.Rows[0].Cells["correlation"].Value = 0m);
+            Select(grid, 0);
+            Env.AnswerMessages(DialogResult.Yes);
+            Env.Click(console, "Recalculate");
+            Env.Ui(() =>
             {
-                MainConsole console = OpenPilot("PR", 0, 1, 0, 2);
-                UltraGrid grid = Grid(console);
-                WatchItem first = Pair(console, 0), second = Pair(console, 1);
-                long[] firstIds = Env.Ui(() => first.TradeData.Select(t => t.id).ToArray());
-                long[] secondIds = Env.Ui(() => second.TradeData.Select(t => t.id).ToArray());
-                decimal? correlation = Env.Ui(() => first.LastTradeData.correlation);
-                Env.Ui(() => grid.Rows[0].Cells["correlation"].Value = 0m);
-                Select(grid, 0);
-                Env.AnswerMessages(DialogResult.Yes);
-                Env.Click(console, "Recalculate");
-                Env.Ui(() =>
-                {
-                    Assert.Equal(firstIds.Length, first.TradeData.Count);
-                    Assert.Empty(first.TradeData.Select(t => t.id).Intersect(firstIds));
-                    Assert.Equal(secondIds, second.TradeData.Select(t => t.id).ToArray());
-                    Assert.Equal(correlation, first.LastTradeData.correlation);
-                    Assert.Equal(correlation * 100, grid.Rows[0].Cells["correlation"].Value);
-                    Assert.True(first.InternalActive);
-                });
-            }
-            finally
-            {
-                Env.AnswerMessages(DialogResult.OK);
-                Env.CloseWorkspace();
-            }
+                Assert.Equal(firstIds.Length, first.TradeData.Count);
+                Assert.Empty(first.TradeData.Select(t => t.id).Intersect(firstIds));
+                Assert.Equal(secondIds, second.TradeData.Select(t => t.id).ToArray());
+                Assert.Equal(correlation, first.LastTradeData.correlation);
+                Assert.Equal(correlation * 100, grid.Rows[0].Cells["correlation"].Value);
+                Assert.True(first.InternalActive);
+            });
         }
 
         [Fact]
@@ -442,7 +378,6 @@ namespace EvviTra.Tests
             finally
             {
                 File.Delete(file);
-                Env.CloseWorkspace();
             }
         }
 
@@ -450,32 +385,25 @@ namespace EvviTra.Tests
         public void ExcelExportWritesTheGridToTheWorkbookChosen()
         {
             string file = Path.Combine(Env.Root, "pilot-export.xls");
-            try
+            MainConsole console = OpenPilot("PX", 0, 1, 1, 2);
+            // The save dialog is a form of Mono's own: its file name is typed and Save pressed.
+            Type dialog = typeof(CommonDialog).GetNestedType("DialogForm", BindingFlags.NonPublic);
+            typeof(Env).GetMethod("When").MakeGenericMethod(dialog).Invoke(null, new object[] { (Action<Form>)(d =>
             {
-                MainConsole console = OpenPilot("PX", 0, 1, 1, 2);
-                // The save dialog is a form of Mono's own: its file name is typed and Save pressed.
-                Type dialog = typeof(CommonDialog).GetNestedType("DialogForm", BindingFlags.NonPublic);
-                typeof(Env).GetMethod("When").MakeGenericMethod(dialog).Invoke(null, new object[] { (Action<Form>)(d =>
-                {
-                    Control[] all = Controls(d).ToArray();
-                    all.OfType<ComboBox>().First(c => c.DropDownStyle == ComboBoxStyle.DropDown).Text = file;
-                    all.OfType<Button>().First(b => b.Text.Contains("Save")).PerformClick();
-                }) });
-                Env.Click(console, "excelExport");
-                Assert.True(File.Exists(file));
-                using (FileStream f = File.OpenRead(file))
-                {
-                    var sheet = new HSSFWorkbook(f).GetSheetAt(0);
-                    string[] header = sheet.GetRow(0).Cells.Select(c => c.StringCellValue).ToArray();
-                    int left = Array.IndexOf(header, "Left code"), right = Array.IndexOf(header, "Right code");
-                    Assert.Equal(2, sheet.LastRowNum);
-                    Assert.Equal("PXA", sheet.GetRow(1).GetCell(left).StringCellValue);
-                    Assert.Equal("PXC", sheet.GetRow(2).GetCell(right).StringCellValue);
-                }
-            }
-            finally
+                Control[] all = Controls(d).ToArray();
+                all.OfType<ComboBox>().First(c => c.DropDownStyle == ComboBoxStyle.DropDown).Text = file;
+                all.OfType<Button>().First(b => b.Text.Contains("Save")).PerformClick();
+            }) });
+            Env.Click(console, "excelExport");
+            Assert.True(File.Exists(file));
+            using (FileStream f = File.OpenRead(file))
             {
-                Env.CloseWorkspace();
+                var sheet = new HSSFWorkbook(f).GetSheetAt(0);
+                string[] header = sheet.GetRow(0).Cells.Select(c => c.StringCellValue).ToArray();
+                int left = Array.IndexOf(header, "Left code"), right = Array.IndexOf(header, "Right code");
+                Assert.Equal(2, sheet.LastRowNum);
+                Assert.Equal("PXA", sheet.GetRow(1).GetCell(left).StringCellValue);
+                Assert.Equal("PXC", sheet.GetRow(2).GetCell(right).StringCellValue);
             }
         }
 

@@ -80,14 +80,18 @@ namespace EvviTra {
                     Process purchasePage = new Process();
                     purchasePage.StartInfo.FileName = "http://www.vendor.example/purchase.php";
                     purchasePage.StartInfo.WindowStyle = ProcessWindowStyle.Maximized;
-                    purchasePage.Start();
+                    // Mono 6.8 hands no URL to a browser (Start throws): the link is then shown.
+                    try { purchasePage.Start(); }
+                    catch (System.ComponentModel.Win32Exception) { UI.Notice(purchasePage.StartInfo.FileName); }
                     break;
 
                 case "Help":
                     Process helpPage = new Process();
                     helpPage.StartInfo.FileName = "http://www.vendor.example/help.php";
                     helpPage.StartInfo.WindowStyle = ProcessWindowStyle.Maximized;
-                    helpPage.Start();
+                    // Mono 6.8 hands no URL to a browser (Start throws): the link is then shown.
+                    try { helpPage.Start(); }
+                    catch (System.ComponentModel.Win32Exception) { UI.Notice(helpPage.StartInfo.FileName); }
                     break;
 
                 // Modal dialogs are not disposed when ShowDialog returns, so each one is disposed
