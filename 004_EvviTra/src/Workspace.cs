@@ -184,19 +184,7 @@ namespace EvviTra {
                         // A portfolio is built and saved only when the dialog returns OK. Cancel
                         // leaves nothing behind.
                         if (portfolioAdd.ShowDialog() == DialogResult.OK) {
-                            Portfolio myPortfolio = new Portfolio(portfolioAdd.Description, portfolioAdd.ExchangeID, portfolioAdd.PairUpdateFrequency, portfolioAdd.Feed);
-                            myPortfolio.EnableAlerts = portfolioAdd.EnableAlerts;
-                            myPortfolio.TimerEnabled = portfolioAdd.EnableTimer;
-                            myPortfolio.TimerStart = portfolioAdd.TimerStart;
-                            myPortfolio.TimerEnd = portfolioAdd.TimerEnd;
-                            myPortfolio.TimerDayOfWeekSelection = portfolioAdd.TimerDayOfWeek;
-                            myPortfolio.StandardDeviationLookback = portfolioAdd.StandardDeviationLookback;
-                            myPortfolio.RatioLookback = portfolioAdd.RatioLookback;
-                            myPortfolio.StretchLookback = portfolioAdd.StretchLookback;
-                            myPortfolio.ExitStretch = portfolioAdd.ExitStretch;
-                            myPortfolio.MaximumDaysInTrade = portfolioAdd.MaximumDaysInTrade;
-                            myPortfolio.MaximumActiveTrades = portfolioAdd.MaximumActiveTrades;
-                            myPortfolio.TradeValuePerSide = portfolioAdd.TradeValuePerSide;
+                            Portfolio myPortfolio = portfolioAdd.NewPortfolio();
                             myPortfolio.SaveChanges();
                         }
                     }

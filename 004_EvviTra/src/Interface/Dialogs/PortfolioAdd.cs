@@ -118,6 +118,28 @@ namespace EvviTra.Interface.Dialogs
             EnableEvents();
         }
 
+        /// <summary>
+        /// The new group as the dialog describes it, carrying every value it returns; saved by the
+        /// caller.
+        /// </summary>
+        public Portfolio NewPortfolio()
+        {
+            Portfolio myPortfolio = new Portfolio(Description, ExchangeID, PairUpdateFrequency, Feed);
+            myPortfolio.EnableAlerts = EnableAlerts;
+            myPortfolio.TimerEnabled = EnableTimer;
+            myPortfolio.TimerStart = TimerStart;
+            myPortfolio.TimerEnd = TimerEnd;
+            myPortfolio.TimerDayOfWeekSelection = TimerDayOfWeek;
+            myPortfolio.StandardDeviationLookback = StandardDeviationLookback;
+            myPortfolio.RatioLookback = RatioLookback;
+            myPortfolio.StretchLookback = StretchLookback;
+            myPortfolio.ExitStretch = ExitStretch;
+            myPortfolio.MaximumDaysInTrade = MaximumDaysInTrade;
+            myPortfolio.MaximumActiveTrades = MaximumActiveTrades;
+            myPortfolio.TradeValuePerSide = TradeValuePerSide;
+            return myPortfolio;
+        }
+
         public void EnableEvents()
         {
             this.timerEnable.CheckedChanged += new EventHandler(timerEnable_CheckedChanged);
