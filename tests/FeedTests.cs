@@ -39,9 +39,6 @@ namespace EvviTra.Tests
 
         static void Close()
         {
-            if (Program.engine != null)
-                foreach (WatchItem item in Program.engine.GetWatchList())
-                    item.InternalActive = false;
             Env.CloseWorkspace();
             Settings.Default.useIQFeed = false;
         }

@@ -242,6 +242,11 @@ namespace EvviTra.Tests
         {
             if (Program.myWorkspace == null)
                 return;
+            // The program's process ends with its Workspace; here its pairs are stopped instead, so
+            // they do not go on updating (and alerting) beside the next test's program.
+            if (Program.engine != null)
+                foreach (WatchItem item in Program.engine.GetWatchList())
+                    item.InternalActive = false;
             Ui(() =>
             {
                 Program.myWorkspace.Close();
