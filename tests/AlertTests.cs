@@ -211,12 +211,7 @@ namespace EvviTra.Tests
             var group = new Portfolio("Alerted", Exchanges.List[0].ID, 1, 0) { StandardDeviationLookback = 20, RatioLookback = 20, StretchLookback = 20, ExitStretch = 0.5m, TradeValuePerSide = 10000, EnableAlerts = enableAlerts };
             group.SaveChanges();
             foreach (string code in new[] { "ALL", "ARR" })
-            {
-                StockItem stock = Env.Ui(() => dataGrabber.GetStockItem(code, group.ID));
-                stock.BackDataYears = 1;
-                stock.SaveChanges();
-                stock.UpdateHistory();
-            }
+                Env.AddStock(code, group.ID);
             long[] ids = StockItem.List(group.ID).Select(s => s.ID).ToArray();
             WatchItem pair = Env.Ui(() => new WatchItem(group.ID, ids[0], ids[1], 10000, true));
             int updates = 0;

@@ -27,16 +27,6 @@ namespace EvviTra.Tests
         }
 
         /// <summary>A stock added to the group by code, as StockBulkAdd does.</summary>
-        static StockItem Stock(long group, string code)
-        {
-            StockItem stock = dataGrabber.GetStockItem(code, group);
-            Assert.NotNull(stock);
-            stock.BackDataYears = 1;
-            stock.SaveChanges();
-            stock.UpdateHistory();
-            return stock;
-        }
-
         static void Close()
         {
             Env.CloseWorkspace();
@@ -52,7 +42,7 @@ namespace EvviTra.Tests
             try
             {
                 long group = Group(0, "Toronto Stock Exchange");
-                StockItem stock = Stock(group, "YHA");
+                StockItem stock = Env.AddStock("YHA", group);
                 Assert.Equal("YHA", stock.Code);
                 Assert.Equal(69m, stock.Close);
                 Assert.Equal(69.69m, stock.High);
@@ -76,7 +66,7 @@ namespace EvviTra.Tests
                 Assert.True(Env.WaitFor(() => ws.iqOn));
                 Assert.Contains(Portfolio.DataFeeds("NASDAQ Stock Exchange"), f => f.id == 1);
                 long group = Group(1, "NASDAQ Stock Exchange");
-                StockItem stock = Stock(group, "IQA");
+                StockItem stock = Env.AddStock("IQA", group);
                 Assert.True(IQFeed.Connected);
                 Assert.Equal(89m, stock.Close);
                 var history = new StockItem(stock.ID).History(DateTime.MinValue);
@@ -100,7 +90,7 @@ namespace EvviTra.Tests
             try
             {
                 long group = Group(0, "NASDAQ Stock Exchange");
-                long left = Stock(group, "SGL").ID, rightId = Stock(group, "SGR").ID;
+                long left = Env.AddStock("SGL", group).ID, rightId = Env.AddStock("SGR", group).ID;
                 var pair = new WatchItem(group, left, rightId, 10000, true);
                 int updates = 0;
                 pair.WatchItemUpdated += (s, e) => updates++;
@@ -133,7 +123,7 @@ namespace EvviTra.Tests
             try
             {
                 long group = Group(0, "NASDAQ Stock Exchange");
-                id = new WatchItem(group, Stock(group, "ENL").ID, Stock(group, "ENR").ID, 5000, true).ID;
+                id = new WatchItem(group, Env.AddStock("ENL", group).ID, Env.AddStock("ENR", group).ID, 5000, true).ID;
             }
             finally { Close(); }
 
@@ -158,7 +148,7 @@ namespace EvviTra.Tests
             try
             {
                 long group = Group(0, "NASDAQ Stock Exchange");
-                Stock(group, "LIT");
+                Env.AddStock("LIT", group);
                 Assert.True(Env.WaitFor(() => ws.internetOn && ws.iqOn), "on " + ws.internetOn + ws.iqOn);
 
                 Env.StopStandIn();

@@ -51,43 +51,19 @@ namespace EvviTra.Tests
                 group.ExitStretch = 0.5m;
                 group.TradeValuePerSide = 10000;
                 group.SaveChanges();
-                long[] stocks = new[] { "A", "B", "C" }.Select(c =>
-                {
-                    StockItem s = dataGrabber.GetStockItem(prefix + c, group.ID);
-                    s.BackDataYears = 1;
-                    s.SaveChanges();
-                    s.UpdateHistory();
-                    return s.ID;
-                }).ToArray();
+                long[] stocks = new[] { "A", "B", "C" }.Select(c => Env.AddStock(prefix + c, group.ID).ID).ToArray();
                 for (int i = 0; i + 1 < pairs.Length; i += 2)
                     new WatchItem(group.ID, stocks[pairs[i]], stocks[pairs[i + 1]], 10000, true);
             });
             Env.Click(ws, "openConsole");
             MainConsole console = Env.Ui(() => ws.MdiChildren.OfType<MainConsole>().Single());
-            Assert.True(Env.WaitFor(() => Grid(console).Rows.Count == pairs.Length / 2));
+            Assert.True(Env.WaitFor(() => Env.Grid(console).Rows.Count == pairs.Length / 2));
             return console;
-        }
-
-        internal static UltraGrid Grid(Form form, string name = "ultraGrid1")
-        {
-            return Env.Field<UltraGrid>(form, name);
-        }
-
-        /// <summary>Selects grid rows as a user's click does (the tools read Selected.Rows and ActiveRow).</summary>
-        internal static void Select(UltraGrid grid, params int[] rows)
-        {
-            Env.Ui(() =>
-            {
-                DataGridView view = grid;
-                view.CurrentCell = view.Rows[rows[0]].Cells.Cast<DataGridViewCell>().First(c => c.Visible);
-                view.ClearSelection();
-                foreach (int r in rows) view.Rows[r].Selected = true;
-            });
         }
 
         static WatchItem Pair(MainConsole console, int row)
         {
-            return Env.Ui(() => Program.engine.GetWatchItem(Convert.ToInt64(Grid(console).Rows[row].Cells["id"].Value)));
+            return Env.Ui(() => Program.engine.GetWatchItem(Convert.ToInt64(Env.Grid(console).Rows[row].Cells["id"].Value)));
         }
 
         static T Child<T>() where T : Form
@@ -95,15 +71,6 @@ namespace EvviTra.Tests
             T form = null;
             Assert.True(Env.WaitFor(() => (form = Program.myWorkspace.MdiChildren.OfType<T>().LastOrDefault()) != null));
             return form;
-        }
-
-        /// <summary>
-        /// Answers a dialog that opens dialogs of its own: the answer runs after the answering
-        /// tick, so the inner dialogs get answered too.
-        /// </summary>
-        static void WhenNested<T>(Action<T> action) where T : Form
-        {
-            Env.When<T>(d => d.BeginInvoke((MethodInvoker)(() => action(d))));
         }
 
         static void AnswerLayer(Action<UltraNumericEditor, AddLayer> fill)
@@ -119,7 +86,7 @@ namespace EvviTra.Tests
         public void PilotListsEachPairWithItsFiguresAndColoursRowsByState()
         {
             MainConsole console = OpenPilot("PG", 0, 1, 0, 2);
-            UltraGrid grid = Grid(console);
+            UltraGrid grid = Env.Grid(console);
             WatchItem pair = Pair(console, 0);
             Env.Ui(() =>
             {
@@ -183,7 +150,7 @@ namespace EvviTra.Tests
                 Settings.Default.bottomRightChart = (int)UI.ChartTypes.RunningPnL;
                 MainConsole console = OpenPilot("PW", 0, 1);
                 WatchItem pair = Pair(console, 0);
-                Select(Grid(console), 0);
+                Env.Select(Env.Grid(console), 0);
                 Env.Click(console, "Watch");
                 WatchExplorer watch = Child<WatchExplorer>();
                 Env.Ui(() =>
@@ -196,7 +163,7 @@ namespace EvviTra.Tests
                     Assert.True(((DataTable)Env.Field<UltraChart>(watch, "chart1").DataSource).Columns.Count > 50);
 
                     // The trade list holds the days of the range chosen.
-                    UltraGrid trades = Grid(watch, "tradeList");
+                    UltraGrid trades = Env.Grid(watch, "tradeList");
                     Assert.Equal(pair.TradeList(DateTime.Now.AddDays(-90)).Count, trades.Rows.Count);
                     ((ComboBoxTool)Env.Field<UltraToolbarsManager>(watch, "ultraToolbarsManager1").Tools["displayRange"]).Value = 30;
                     Assert.Equal(pair.TradeList(DateTime.Now.AddDays(-30)).Count, trades.Rows.Count);
@@ -205,8 +172,8 @@ namespace EvviTra.Tests
                     Env.Call(watch, "chart3_Click", null, EventArgs.Empty);
                 });
                 // The bias figures of both stocks come in from a worker thread.
-                Assert.True(Env.WaitFor(() => Grid(watch, "biasGrid").Rows.Count == 14));
-                Assert.Equal("PWA", Env.Ui(() => Grid(watch, "biasGrid").DisplayLayout.Bands[0].Columns[1].Header.Caption));
+                Assert.True(Env.WaitFor(() => Env.Grid(watch, "biasGrid").Rows.Count == 14));
+                Assert.Equal("PWA", Env.Ui(() => Env.Grid(watch, "biasGrid").DisplayLayout.Bands[0].Columns[1].Header.Caption));
                 FullChartView full = Child<FullChartView>();
                 Assert.Equal("PWA / PWB PercentFromMean", full.Text);
                 Assert.Equal(Env.Ui(() => Env.Field<UltraChart>(watch, "chart3").TitleBottom.Text), Env.Ui(() => full.ultraChart1.TitleBottom.Text));
@@ -250,7 +217,7 @@ namespace EvviTra.Tests
         public void SpreadGraphAddsTheSpreadAtEachPoll()
         {
             MainConsole console = OpenPilot("PS", 0, 1);
-            Select(Grid(console), 0);
+            Env.Select(Env.Grid(console), 0);
             Env.Click(console, "View Spread Graph");
             StockDisplay display = Child<StockDisplay>();
             Assert.Equal("PSA/PSB Spread", display.Text);
@@ -267,9 +234,9 @@ namespace EvviTra.Tests
         {
             MainConsole console = OpenPilot("PL", 0, 1);
             WatchItem pair = Pair(console, 0);
-            Select(Grid(console), 0);
+            Env.Select(Env.Grid(console), 0);
             decimal[] bounds = new decimal[4];
-            WhenNested<PairStretch>(p =>
+            Env.When<PairStretch>(p =>
             {
                 // A new layer starts a cent above the last one (the first at 1.01) and may not
                 // go below it.
@@ -281,8 +248,8 @@ namespace EvviTra.Tests
                 Env.Call(p, "btnAddLayer_Click", null, EventArgs.Empty);
 
                 // Editing the middle layer keeps it a cent clear of both neighbours.
-                UltraGrid layers = Grid(p, "layerGrid");
-                Select(layers, layers.Rows.Single(r => ((watchListStretch)r.ListObject).layer == 2).Index);
+                UltraGrid layers = Env.Grid(p, "layerGrid");
+                Env.Select(layers, layers.Rows.Single(r => ((watchListStretch)r.ListObject).layer == 2).Index);
                 AnswerLayer((stretch, a) =>
                 {
                     bounds[2] = Convert.ToDecimal(stretch.MinValue);
@@ -312,8 +279,8 @@ namespace EvviTra.Tests
         public void DeleteRemovesTheSelectedPairsOnlyWhenConfirmed()
         {
             MainConsole console = OpenPilot("PD", 0, 1, 0, 2, 1, 2);
-            UltraGrid grid = Grid(console);
-            Select(grid, 0, 2);
+            UltraGrid grid = Env.Grid(console);
+            Env.Select(grid, 0, 2);
             Env.AnswerMessages(DialogResult.No);
             Env.Click(console, "Delete");
             Assert.Equal(3, Env.Ui(() => grid.Rows.Count));
@@ -332,12 +299,12 @@ namespace EvviTra.Tests
         public void RecalculateRebuildsTheSelectedPairsFromTheirHistory()
         {
             MainConsole console = OpenPilot("PR", 0, 1, 0, 2);
-            UltraGrid grid = Grid(console);
+            UltraGrid grid = Env.Grid(console);
             WatchItem first = Pair(console, 0), second = Pair(console, 1);
             long[] firstIds = Env.Ui(() => first.TradeData.Select(t => t.id).ToArray());
             long[] secondIds = Env.Ui(() => second.TradeData.Select(t => t.id).ToArray());
             Env.Ui(() => grid.Rows[0].Cells["correlation"].Value = 0m);
-            Select(grid, 0);
+            Env.Select(grid, 0);
             Env.AnswerMessages(DialogResult.Yes);
             Env.Click(console, "Recalculate");
             Env.Ui(() =>
@@ -361,14 +328,14 @@ namespace EvviTra.Tests
             try
             {
                 MainConsole console = OpenPilot("PY", 0, 1);
-                Env.Ui(() => Grid(console).DisplayLayout.Bands[0].Columns["spread"].Hidden = true);
+                Env.Ui(() => Env.Grid(console).DisplayLayout.Bands[0].Columns["spread"].Hidden = true);
                 Env.Click(console, "saveLayout");
                 Assert.True(File.Exists(file));
 
                 Env.Ui(() => console.Close());
                 Env.Click(Program.myWorkspace, "openConsole");
                 console = Child<MainConsole>();
-                Assert.True(Env.Ui(() => Grid(console).DisplayLayout.Bands[0].Columns["spread"].Hidden));
+                Assert.True(Env.Ui(() => Env.Grid(console).DisplayLayout.Bands[0].Columns["spread"].Hidden));
 
                 Env.Click(console, "Reset Layout");
                 Assert.False(File.Exists(file));

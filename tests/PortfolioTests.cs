@@ -25,39 +25,14 @@ namespace EvviTra.Tests
             ws[0] = Env.OpenWorkspace();
             Assert.True(Env.WaitFor(() => Program.engine != null));
             foreach (string code in new[] { "LLL", "RRR" })
-            {
-                StockItem stock = Env.Ui(() => dataGrabber.GetStockItem(code, group.ID));
-                stock.BackDataYears = 1;
-                stock.SaveChanges();
-                stock.UpdateHistory();
-            }
+                Env.AddStock(code, group.ID);
             long[] ids = StockItem.List(group.ID).Select(s => s.ID).ToArray();
             Env.Ui(() => new WatchItem(group.ID, ids[0], ids[1], 10000, true));
             Env.Click(ws[0], "openConsole");
             MainConsole console = Env.Ui(() => ws[0].MdiChildren.OfType<MainConsole>().Single());
-            Assert.True(Env.WaitFor(() => Grid(console, "ultraGrid1").Rows.Count == 1));
-            Select(Grid(console, "ultraGrid1"), 0);
+            Assert.True(Env.WaitFor(() => Env.Grid(console, "ultraGrid1").Rows.Count == 1));
+            Env.Select(Env.Grid(console, "ultraGrid1"), 0);
             return console;
-        }
-
-        static UltraGrid Grid(Form form, string name)
-        {
-            return Env.Field<UltraGrid>(form, name);
-        }
-
-        /// <summary>Makes the row the grid's current (and selected) row, as a click on it does.</summary>
-        static void Select(UltraGrid grid, int row)
-        {
-            Env.Ui(() =>
-            {
-                DataGridView view = grid;
-                view.CurrentCell = view.Rows[row].Cells.Cast<DataGridViewCell>().First(c => c.Visible);
-            });
-        }
-
-        static void Ok(Form dialog)
-        {
-            Env.Call(dialog, "btnOk_Click", null, EventArgs.Empty);
         }
 
         [Fact]
@@ -71,24 +46,24 @@ namespace EvviTra.Tests
                 Interface.WatchExplorer watch = Env.Ui(() => ws[0].MdiChildren.OfType<Interface.WatchExplorer>().Single());
                 // The user's button: Add Trade sits in the window's ribbon.
                 Assert.Contains(Env.Ui(() => Env.Field<Infragistics.Win.UltraWinToolbars.UltraToolbarsManager>(watch, "ultraToolbarsManager1").Ribbon.NonInheritedRibbonTabs.SelectMany(t => t.Groups).SelectMany(g => g.Tools).ToList()), t => t.Key == "addTrade");
-                UltraGrid trades = Grid(watch, "tradeList");
+                UltraGrid trades = Env.Grid(watch, "tradeList");
                 // The last day's leap is a signal row (the first days, with little history, may be too).
                 int signal = Env.Ui(() => trades.Rows.Last(r => (bool)r.Cells["BuySellTrigger"].Value).Index);
                 Assert.Equal(59, signal);
-                Select(trades, signal);
-                Env.When<AddTrade>(Ok);
+                Env.Select(trades, signal);
+                Env.When<AddTrade>(Env.Ok);
                 Env.Click(watch, "addTrade");
 
                 Env.Click(ws[0], "portfolioExplorer");
                 Interface.PortfolioManager manager = Env.Ui(() => ws[0].MdiChildren.OfType<Interface.PortfolioManager>().Single());
-                UltraGrid list = Grid(manager, "tradeGrid");
+                UltraGrid list = Env.Grid(manager, "tradeGrid");
                 var legs = Env.Ui(() => list.Rows.Select(r => (PortfolioItem.PortfolioListItem)r.ListObject).ToList());
                 // The ratio is high, so the left stock is bought and the right one sold, 10000 a side.
                 Assert.Equal(new[] { "LLL:Buy:500", "RRR:Sell:333" }, legs.Select(l => l.StockCode + ":" + l.Type + ":" + l.QtyRemaining).OrderBy(s => s));
 
                 int sold = legs.FindIndex(l => l.StockCode == "RRR");
-                Select(list, sold);
-                Env.When<AddTrade>(d => { Env.Field<Infragistics.Win.UltraWinEditors.UltraNumericEditor>(d, "qty1").Value = 100; Ok(d); });
+                Env.Select(list, sold);
+                Env.When<AddTrade>(d => { Env.Field<Infragistics.Win.UltraWinEditors.UltraNumericEditor>(d, "qty1").Value = 100; Env.Ok(d); });
                 Env.Ui(() => Env.Call(manager, "btnClose_Click", null, EventArgs.Empty));
 
                 var after = Env.Ui(() => list.Rows.Select(r => (PortfolioItem.PortfolioListItem)r.ListObject).ToList());
@@ -114,16 +89,16 @@ namespace EvviTra.Tests
                 Env.Ui(() => new PortfolioItem(DateTime.Today, 500, 20m, 0m, pair.ID, pair.PortfolioID, pair.LeftStockID, PortfolioItem.OrderType.Buy));
                 Env.Click(ws[0], "portfolioExplorer");
                 var manager = Env.Ui(() => ws[0].MdiChildren.OfType<Interface.PortfolioManager>().Single());
-                UltraGrid list = Grid(manager, "tradeGrid");
-                Select(list, 0);
-                Env.When<AddTrade>(d => { Env.Field<Infragistics.Win.UltraWinEditors.UltraNumericEditor>(d, "qty1").Value = 900; Ok(d); });
+                UltraGrid list = Env.Grid(manager, "tradeGrid");
+                Env.Select(list, 0);
+                Env.When<AddTrade>(d => { Env.Field<Infragistics.Win.UltraWinEditors.UltraNumericEditor>(d, "qty1").Value = 900; Env.Ok(d); });
                 Env.Ui(() => Env.Call(manager, "btnClose_Click", null, EventArgs.Empty));
 
                 var rows = Env.Ui(() => list.Rows.Select(r => (PortfolioItem.PortfolioListItem)r.ListObject).ToList());
                 Assert.Equal(new[] { "LLL:Sell:500:0", "LLL:Buy:500:0" }, rows.Select(l => l.StockCode + ":" + l.Type + ":" + l.Qty + ":" + l.QtyRemaining));
 
                 // A position with nothing left open is not closed again.
-                Select(list, 1);
+                Env.Select(list, 1);
                 Env.Ui(() => Env.Call(manager, "btnClose_Click", null, EventArgs.Empty));
                 Assert.Contains("This position is already closed", Env.Messages);
                 Assert.Equal(2, Env.Ui(() => list.Rows.Count));
@@ -144,8 +119,8 @@ namespace EvviTra.Tests
                 Env.Click(console, "View");
                 var windows = Env.Ui(() => ws[0].MdiChildren.OfType<Interface.StockItem>().ToList());
                 Assert.Equal(new[] { "LLL", "RRR" }, Env.Ui(() => windows.Select(w => Env.Field<Control>(w, "code").Text).ToArray()));
-                Assert.Equal(new[] { 60, 60 }, Env.Ui(() => windows.Select(w => Grid(w, "historyGrid").Rows.Count).ToArray()));
-                Assert.Equal(30m, Env.Ui(() => ((StockItem.StockHistoryItem)Grid(windows[1], "historyGrid").Rows.Last().ListObject).Close));
+                Assert.Equal(new[] { 60, 60 }, Env.Ui(() => windows.Select(w => Env.Grid(w, "historyGrid").Rows.Count).ToArray()));
+                Assert.Equal(30m, Env.Ui(() => ((StockItem.StockHistoryItem)Env.Grid(windows[1], "historyGrid").Rows.Last().ListObject).Close));
             }
             finally
             {

@@ -267,6 +267,44 @@ namespace EvviTra.Tests
             });
         }
 
+        /// <summary>A grid of a form, by its designer name.</summary>
+        public static Infragistics.Win.UltraWinGrid.UltraGrid Grid(Form form, string name = "ultraGrid1")
+        {
+            return Field<Infragistics.Win.UltraWinGrid.UltraGrid>(form, name);
+        }
+
+        /// <summary>Selects grid rows as a user's click does (the tools read Selected.Rows and ActiveRow).</summary>
+        public static void Select(Infragistics.Win.UltraWinGrid.UltraGrid grid, params int[] rows)
+        {
+            Ui(() =>
+            {
+                DataGridView view = grid;
+                view.CurrentCell = view.Rows[rows[0]].Cells.Cast<DataGridViewCell>().First(c => c.Visible);
+                view.ClearSelection();
+                foreach (int r in rows) view.Rows[r].Selected = true;
+            });
+        }
+
+        /// <summary>Presses a dialog's OK button.</summary>
+        public static void Ok(Form dialog)
+        {
+            Call(dialog, "btnOk_Click", null, EventArgs.Empty);
+        }
+
+        /// <summary>
+        /// A stock of the group as Create Group stores it: looked up through the group's feed,
+        /// stored, and a year of its history downloaded.
+        /// </summary>
+        public static StockItem AddStock(string code, long group)
+        {
+            StockItem stock = Ui(() => dataGrabber.GetStockItem(code, group));
+            Assert.NotNull(stock);
+            stock.BackDataYears = 1;
+            stock.SaveChanges();
+            stock.UpdateHistory();
+            return stock;
+        }
+
         /// <summary>A private field of a form, such as one of its designer controls.</summary>
         public static T Field<T>(object owner, string name)
         {

@@ -44,33 +44,8 @@ namespace EvviTra.Tests
             var group = new Portfolio(name, Exchanges.List[0].ID, 300, 0) { StandardDeviationLookback = 50, RatioLookback = 50, StretchLookback = 50, ExitStretch = 1, TradeValuePerSide = 10000 };
             group.SaveChanges();
             foreach (string code in codes)
-                Env.Ui(() =>
-                {
-                    StockItem stock = dataGrabber.GetStockItem(code, group.ID);
-                    stock.BackDataYears = 1;
-                    stock.SaveChanges();
-                    stock.UpdateHistory();
-                });
+                Env.AddStock(code, group.ID);
             return group.ID;
-        }
-
-        /// <summary>
-        /// Answers the next dialog of type T from a posted call, so the notices it raises are
-        /// answered too (the answering timer does not run inside its own tick).
-        /// </summary>
-        static void Answer<T>(Action<T> action) where T : Form
-        {
-            Env.When<T>(d => d.BeginInvoke((MethodInvoker)(() => action(d))));
-        }
-
-        static void Ok(Form dialog)
-        {
-            Env.Call(dialog, "btnOk_Click", null, EventArgs.Empty);
-        }
-
-        static DataGridView Grid(Form form, string name)
-        {
-            return Env.Field<UltraGrid>(form, name);
         }
 
         static UltraComboEditor Combo(Form form, string name)
@@ -95,14 +70,14 @@ namespace EvviTra.Tests
             Workspace ws = Open(false);
             try
             {
-                Answer<AddExchange>(d =>
+                Env.When<AddExchange>(d =>
                 {
                     UltraGrid grid = Env.Field<UltraGrid>(d, "exchangeGrid");
                     ((DataGridView)grid).CurrentCell = null;
-                    Ok(d);
+                    Env.Ok(d);
                     int london = grid.Rows.First(r => ((Exchanges.ExchangeListItem)r.ListObject).extension == ".L").Index;
                     ((DataGridView)grid).CurrentCell = ((DataGridView)grid).Rows[london].Cells[0];
-                    Ok(d);
+                    Env.Ok(d);
                 });
                 Env.Click(ws, "addExchanges");
 
@@ -121,7 +96,7 @@ namespace EvviTra.Tests
             try
             {
                 Exchanges.AddExchange(Exchanges.AvailableList.First(e => e.extension == ".AX"));
-                Answer<PortfolioAdd>(d =>
+                Env.When<PortfolioAdd>(d =>
                 {
                     Env.Field<Control>(d, "portfolioDescription").Text = "Miners";
                     Env.Field<UltraNumericEditor>(d, "pairUpdateFrequency").Value = 120;
@@ -136,7 +111,7 @@ namespace EvviTra.Tests
                     Env.Field<UltraNumericEditor>(d, "maximumDaysInTrade").Value = 20;
                     Env.Field<UltraNumericEditor>(d, "maxActiveTrades").Value = 3;
                     Env.Field<UltraCurrencyEditor>(d, "tradeValuePerSide").Value = 5000m;
-                    Ok(d);
+                    Env.Ok(d);
                 });
                 Env.Click(ws, "portfolioAdd");
 
@@ -161,19 +136,19 @@ namespace EvviTra.Tests
             try
             {
                 Exchanges.AddExchange(Exchanges.AvailableList.First(e => e.exchange.StartsWith("NASDAQ")));
-                Answer<PortfolioAdd>(d =>
+                Env.When<PortfolioAdd>(d =>
                 {
                     Env.Field<Control>(d, "portfolioDescription").Text = "Tech";
-                    Ok(d);
+                    Env.Ok(d);
                 });
-                Answer<StockBulkAdd>(d =>
+                Env.When<StockBulkAdd>(d =>
                 {
-                    Ok(d);
+                    Env.Ok(d);
                     Env.Call(d, "btnNewGroup_Click", null, EventArgs.Empty);
-                    Ok(d);
+                    Env.Ok(d);
                     Env.Field<Control>(d, "codes").Text = "aaa, ZZZ BBB";
                     Env.Field<UltraNumericEditor>(d, "backDataYears").Value = 2;
-                    Ok(d);
+                    Env.Ok(d);
                 });
                 Env.Click(ws, "Add");
 
@@ -209,13 +184,13 @@ namespace EvviTra.Tests
             Workspace ws = Open();
             try
             {
-                Answer<PairAdd>(d =>
+                Env.When<PairAdd>(d =>
                 {
                     Combo(d, "portfolioSelect").Value = groupTwo;
                     Combo(d, "leftStock").Value = Stock("DDD", groupTwo);
                     Combo(d, "rightStock").Value = Stock("CCC", groupTwo);
                     Env.Field<UltraCurrencyEditor>(d, "amount").Value = 7000m;
-                    Ok(d);
+                    Env.Ok(d);
                 });
                 Env.Click(ws, "pairAdd");
 
@@ -236,16 +211,16 @@ namespace EvviTra.Tests
             {
                 long aaa = Stock("AAA", groupOne), bbb = Stock("BBB", groupOne);
                 Env.Ui(() => new WatchItem(groupOne, aaa, bbb, 10000, true));
-                Answer<PairAdd>(d =>
+                Env.When<PairAdd>(d =>
                 {
                     Combo(d, "leftStock").Value = aaa;
                     Combo(d, "rightStock").Value = aaa;
-                    Ok(d);
+                    Env.Ok(d);
                     Combo(d, "rightStock").Value = bbb;
-                    Ok(d);
+                    Env.Ok(d);
                     Combo(d, "leftStock").Value = bbb;
                     Combo(d, "rightStock").Value = aaa;
-                    Ok(d);
+                    Env.Ok(d);
                     d.Close();
                 });
                 Env.Click(ws, "pairAdd");
@@ -263,10 +238,10 @@ namespace EvviTra.Tests
             Workspace ws = Open();
             try
             {
-                Answer<PortfolioSelection>(d =>
+                Env.When<PortfolioSelection>(d =>
                 {
                     Combo(d, "portfolioSelect").Value = groupOne;
-                    Ok(d);
+                    Env.Ok(d);
                 });
                 Env.Click(ws, "backTester");
                 Form tester = Env.Ui(() => ws.MdiChildren.OfType<Interface.MatchMaker>().Single());
@@ -275,7 +250,7 @@ namespace EvviTra.Tests
                 Env.Ui(() =>
                 {
                     Env.Call(tester, "btnRun_Click", null, EventArgs.Empty);
-                    foreach (DataGridViewRow r in Grid(tester, "stockGrid").Rows)
+                    foreach (DataGridViewRow r in ((DataGridView)Env.Grid(tester, "stockGrid")).Rows)
                         r.Selected = true;
                     Env.Call(tester, "btnRun_Click", null, EventArgs.Empty);
                 });
@@ -299,21 +274,21 @@ namespace EvviTra.Tests
                 WatchItem pair = Env.Ui(() => new WatchItem(groupOne, Stock("AAA", groupOne), Stock("BBB", groupOne), 10000, true));
                 Env.Click(ws, "triggers");
                 Form signals = Env.Ui(() => ws.MdiChildren.OfType<Triggers>().Single());
-                Assert.Equal(0, Env.Ui(() => Grid(signals, "triggerGrid").RowCount));
+                Assert.Equal(0, Env.Ui(() => Env.Grid(signals, "triggerGrid").RowCount));
 
                 using (var db = new DataClasses1DataContext())
                     TradeHistoryTrigger.Create(db.tradeDatas.Where(t => t.watchLink == pair.ID).OrderByDescending(t => t.date).First());
-                Assert.True(Env.WaitFor(() => Grid(signals, "triggerGrid").RowCount == 1));
+                Assert.True(Env.WaitFor(() => Env.Grid(signals, "triggerGrid").RowCount == 1));
                 Assert.Equal("AAA", Env.Ui(() => Env.Field<UltraGrid>(signals, "triggerGrid").Rows[0].Cells["LeftCode"].Value));
 
                 Env.AnswerMessages(DialogResult.Yes);
                 Env.Ui(() =>
                 {
-                    DataGridView grid = Grid(signals, "triggerGrid");
+                    DataGridView grid = Env.Grid(signals, "triggerGrid");
                     grid.CurrentCell = grid.Rows[0].Cells[0];
                     Env.Call(signals, "btnDelete_Click", null, EventArgs.Empty);
                 });
-                Assert.True(Env.WaitFor(() => Grid(signals, "triggerGrid").RowCount == 0));
+                Assert.True(Env.WaitFor(() => Env.Grid(signals, "triggerGrid").RowCount == 0));
                 Assert.Empty(TradeHistoryTrigger.List(DateTime.MinValue));
             }
             finally
@@ -330,7 +305,7 @@ namespace EvviTra.Tests
             try
             {
                 string[] offered = null;
-                Answer<PortfolioSelection>(d =>
+                Env.When<PortfolioSelection>(d =>
                 {
                     offered = ((System.Collections.Generic.List<Portfolio.PortFolioListItem>)Combo(d, "portfolioSelect").DataSource).Select(p => p.Description).ToArray();
                     d.DialogResult = DialogResult.Cancel;
