@@ -177,6 +177,11 @@ namespace EvviTra.Tests
                 FullChartView full = Child<FullChartView>();
                 Assert.Equal("PWA / PWB PercentFromMean", full.Text);
                 Assert.Equal(Env.Ui(() => Env.Field<UltraChart>(watch, "chart3").TitleBottom.Text), Env.Ui(() => full.ultraChart1.TitleBottom.Text));
+
+                // System Preferences redraws the open window with the charts it saves.
+                Env.When<SystemSettings>(d => { Env.Field<UltraComboEditor>(d, "tlChart").Value = (int)UI.ChartTypes.Correlation; Env.Ok(d); });
+                Env.Click(Program.myWorkspace, "preferences");
+                Assert.StartsWith("PWA / PWB Correlation", Env.Ui(() => Env.Field<UltraChart>(watch, "chart1").TitleTop.Text));
             }
             finally
             {
@@ -234,7 +239,8 @@ namespace EvviTra.Tests
         {
             MainConsole console = OpenPilot("PL", 0, 1);
             WatchItem pair = Pair(console, 0);
-            Env.Select(Env.Grid(console), 0);
+            // Edit Pair Layers acts on the active row, which a click on its row selector makes.
+            Env.ClickRowSelector(Env.Grid(console), 0);
             decimal[] bounds = new decimal[4];
             Env.When<PairStretch>(p =>
             {
@@ -280,6 +286,9 @@ namespace EvviTra.Tests
         {
             MainConsole console = OpenPilot("PD", 0, 1, 0, 2, 1, 2);
             UltraGrid grid = Env.Grid(console);
+            // A trade entered on the first pair.
+            WatchItem traded = Pair(console, 0);
+            Env.Ui(() => new PortfolioItem(DateTime.Today, 500, 20m, 0m, traded.ID, traded.PortfolioID, traded.LeftStockID, PortfolioItem.OrderType.Buy));
             Env.Select(grid, 0, 2);
             Env.AnswerMessages(DialogResult.No);
             Env.Click(console, "Delete");
@@ -292,7 +301,11 @@ namespace EvviTra.Tests
             Assert.Equal("PDC", Env.Ui(() => grid.Rows[0].Cells["rightCode"].Value));
             Assert.Single(Program.engine.GetWatchList());
             using (var db = new DataClasses1DataContext(Settings.Default.evviTraConnectionString))
+            {
                 Assert.Equal(1, db.watchLists.Count());
+                // The pair's trades go with it.
+                Assert.Equal(0, db.portfolioItems.Count());
+            }
         }
 
         [Fact]
@@ -304,6 +317,8 @@ namespace EvviTra.Tests
             long[] firstIds = Env.Ui(() => first.TradeData.Select(t => t.id).ToArray());
             long[] secondIds = Env.Ui(() => second.TradeData.Select(t => t.id).ToArray());
             Env.Ui(() => grid.Rows[0].Cells["correlation"].Value = 0m);
+            // The group polls every second from now on, so the poll after the rebuild comes soon.
+            Env.Ui(() => { Portfolio group = first.Portfolio; group.PairUpdateFrequency = 1; group.SaveChanges(); });
             Env.Select(grid, 0);
             Env.AnswerMessages(DialogResult.Yes);
             Env.Click(console, "Recalculate");
@@ -316,6 +331,12 @@ namespace EvviTra.Tests
                 Assert.Equal(first.LastTradeData.correlation * 100, grid.Rows[0].Cells["correlation"].Value);
                 Assert.True(first.InternalActive);
             });
+            // The pair is polled again, and that poll stores its rebuilt rows.
+            Assert.True(Env.WaitFor(() =>
+            {
+                using (var db = new DataClasses1DataContext(Settings.Default.evviTraConnectionString))
+                    return db.tradeDatas.Count(t => t.watchLink == first.ID) == firstIds.Length;
+            }));
         }
 
         [Fact]

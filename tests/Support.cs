@@ -285,6 +285,19 @@ namespace EvviTra.Tests
             });
         }
 
+        /// <summary>Clicks a grid row's selector (the grey cell at its left), as a user's click does.</summary>
+        public static void ClickRowSelector(Infragistics.Win.UltraWinGrid.UltraGrid grid, int row)
+        {
+            Ui(() =>
+            {
+                DataGridView view = grid;
+                System.Drawing.Rectangle cell = view.GetCellDisplayRectangle(-1, row, false);
+                var click = new MouseEventArgs(MouseButtons.Left, 1, cell.X + cell.Width / 2, cell.Y + cell.Height / 2, 0);
+                foreach (string name in new[] { "OnMouseDown", "OnMouseUp" })
+                    typeof(DataGridView).GetMethod(name, BindingFlags.NonPublic | BindingFlags.Instance).Invoke(view, new object[] { click });
+            });
+        }
+
         /// <summary>Presses a dialog's OK button.</summary>
         public static void Ok(Form dialog)
         {

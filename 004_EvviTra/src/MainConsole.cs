@@ -454,12 +454,13 @@ namespace EvviTra
                                 {
                                     WatchItem myItem = Program.engine.GetWatchItem(Convert.ToInt64(r.Cells["id"].Value));
                                     // The item is marked inactive while it recalculates, and
-                                    // marked active again only after its row has been refreshed.
+                                    // its polling is started again only after its row has been
+                                    // refreshed; that poll stores the rebuilt rows.
                                     myItem.InternalActive = false;
                                     dialog.SetStatus(string.Format("Recalculating Pair {0}/{1}", myItem.LeftStock.Code, myItem.RightStock.Code));
                                     myItem.ReCaclculate();
                                     updateData(myItem);
-                                    myItem.InternalActive = true;
+                                    myItem.initTimer();
                                 }
                             }
                         }
@@ -483,6 +484,7 @@ namespace EvviTra
                             WatchItem myItem = Program.engine.GetWatchItem(Convert.ToInt64(r.Cells["id"].Value));
                             // Opens one chart window per selected pair.
                             EvviTra.Interface.WatchExplorer view = new EvviTra.Interface.WatchExplorer(myItem);
+                            Program.myWorkspace.myWatchExplorer = view;
                             UI.ShowMDIChild(view);
                         }
                         break;

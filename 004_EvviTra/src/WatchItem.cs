@@ -733,6 +733,8 @@ namespace EvviTra
         {
             this.InternalActive = true;
 
+            // The timer it replaces is stopped, so the pair is polled by one timer.
+            if (myTimer != null) myTimer.Dispose();
             myTimer = new System.Timers.Timer(this.Portfolio.PairUpdateFrequency * 1000);
             myTimer.Elapsed += new ElapsedEventHandler(myTimer_Elapsed);
             myTimer.Enabled = true;

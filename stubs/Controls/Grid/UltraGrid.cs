@@ -651,6 +651,25 @@ namespace Infragistics.Win.UltraWinGrid
         protected override void OnHandleCreated(EventArgs e) { KeepSelection(delegate { base.OnHandleCreated(e); }); }
         protected override void OnBindingContextChanged(EventArgs e) { KeepSelection(delegate { base.OnBindingContextChanged(e); }); }
 
+        /// <summary>A click on a row selector makes that row the active row, as a click on a cell does.</summary>
+        protected override void OnMouseDown(MouseEventArgs e)
+        {
+            base.OnMouseDown(e);
+            HitTestInfo hit = HitTest(e.X, e.Y);
+            if (hit.Type != DataGridViewHitTestType.RowHeader || hit.RowIndex >= rows.Count || FirstDisplayedScrollingColumnIndex < 0) return;
+            // Making a cell current selects its row alone; the rows the click selected are kept.
+            List<UltraGridRow> selected = SelectedGridRows();
+            bool was = quiet;
+            quiet = true;
+            try
+            {
+                CurrentCell = base.Rows[hit.RowIndex].Cells[FirstDisplayedScrollingColumnIndex];
+                ClearSelection();
+                foreach (UltraGridRow r in selected) base.Rows[r.Index].Selected = true;
+            }
+            finally { quiet = was; }
+        }
+
         protected override void OnSelectionChanged(EventArgs e)
         {
             base.OnSelectionChanged(e);
