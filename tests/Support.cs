@@ -242,13 +242,16 @@ namespace EvviTra.Tests
         {
             if (Program.myWorkspace == null)
                 return;
-            // The program's process ends with its Workspace; here its pairs are stopped instead, so
-            // they do not go on updating (and alerting) beside the next test's program.
+            // The program's process ends with its Workspace; here its pairs and spread windows are
+            // stopped instead, so they do not go on polling (and alerting) beside the next test's
+            // program.
             if (Program.engine != null)
                 foreach (WatchItem item in Program.engine.GetWatchList())
                     item.InternalActive = false;
             Ui(() =>
             {
+                foreach (Interface.StockDisplay display in Program.myWorkspace.MdiChildren.OfType<Interface.StockDisplay>())
+                    Field<System.Timers.Timer>(display, "myTimer").Dispose();
                 Program.myWorkspace.Close();
                 Program.myWorkspace.Dispose();
             });
