@@ -631,8 +631,11 @@ namespace Infragistics.Win.UltraWinGrid
             base.OnCellFormatting(e);
         }
 
-        /// <summary>The DataGridView picks a current row when shown; the grid starts with none chosen.</summary>
-        void KeepSelection(MethodInvoker a)
+        /// <summary>
+        /// Runs the action with the selected rows kept. The DataGridView picks a current row when
+        /// shown; unless the action activates a row, the grid keeps none chosen.
+        /// </summary>
+        void KeepSelection(MethodInvoker a, bool activates = false)
         {
             List<UltraGridRow> selected = SelectedGridRows();
             UltraGridRow active = ActiveRow;
@@ -641,7 +644,7 @@ namespace Infragistics.Win.UltraWinGrid
             try
             {
                 a();
-                if (active == null && ActiveRow != null) try { CurrentCell = null; } catch (InvalidOperationException) { }
+                if (!activates && active == null && ActiveRow != null) try { CurrentCell = null; } catch (InvalidOperationException) { }
                 ClearSelection();
                 foreach (UltraGridRow r in selected) if (r.Index < base.RowCount) base.Rows[r.Index].Selected = true;
             }
@@ -658,16 +661,7 @@ namespace Infragistics.Win.UltraWinGrid
             HitTestInfo hit = HitTest(e.X, e.Y);
             if (hit.Type != DataGridViewHitTestType.RowHeader || hit.RowIndex >= rows.Count || FirstDisplayedScrollingColumnIndex < 0) return;
             // Making a cell current selects its row alone; the rows the click selected are kept.
-            List<UltraGridRow> selected = SelectedGridRows();
-            bool was = quiet;
-            quiet = true;
-            try
-            {
-                CurrentCell = base.Rows[hit.RowIndex].Cells[FirstDisplayedScrollingColumnIndex];
-                ClearSelection();
-                foreach (UltraGridRow r in selected) base.Rows[r.Index].Selected = true;
-            }
-            finally { quiet = was; }
+            KeepSelection(delegate { CurrentCell = base.Rows[hit.RowIndex].Cells[FirstDisplayedScrollingColumnIndex]; }, true);
         }
 
         protected override void OnSelectionChanged(EventArgs e)
