@@ -1,5 +1,8 @@
 using System;
+using System.Globalization;
+using System.IO;
 using System.Linq;
+using System.Threading;
 using EvviTra.Properties;
 using Xunit;
 
@@ -31,6 +34,15 @@ namespace EvviTra.Tests
         {
             Env.CloseWorkspace();
             Settings.Default.useIQFeed = false;
+            Culture("en-US");
+        }
+
+        /// <summary>The culture of the test's thread and the UI thread, as a machine's settings give it.</summary>
+        static void Culture(string name)
+        {
+            var culture = new CultureInfo(name);
+            Thread.CurrentThread.CurrentCulture = culture;
+            Env.Ui(() => Thread.CurrentThread.CurrentCulture = culture);
         }
 
         [Fact]
@@ -39,6 +51,8 @@ namespace EvviTra.Tests
             Env.NewDatabase();
             Env.WritePrices("YHA.TO", 60, i => 10 + i);
             Env.OpenWorkspace();
+            // A machine that writes decimals with a comma reads the feed's dot decimals alike.
+            Culture("de-DE");
             try
             {
                 long group = Group(0, "Toronto Stock Exchange");
@@ -61,6 +75,7 @@ namespace EvviTra.Tests
             Env.WritePrices("IQA", 60, i => 30 + i);
             Settings.Default.useIQFeed = true;
             Workspace ws = Env.OpenWorkspace();
+            Culture("de-DE");
             try
             {
                 Assert.True(Env.WaitFor(() => ws.iqOn));
@@ -116,14 +131,21 @@ namespace EvviTra.Tests
         public void EngineLoadsStoredPairsAtStartAndKeepsThemUpdating()
         {
             Env.NewDatabase();
-            Env.WritePrices("ENL", 40, i => 10 + i % 3);
+            // ENL has no price on one day (a zero close): its row takes the day before's, 11.
+            Env.WritePrices("ENL", 40, i => i == 20 ? 0 : 10 + i % 3);
             Env.WritePrices("ENR", 40, i => 12 + i % 4);
             Env.OpenWorkspace();
             long id;
+            DateTime lastDay;
             try
             {
                 long group = Group(0, "NASDAQ Stock Exchange");
-                id = new WatchItem(group, Env.AddStock("ENL", group).ID, Env.AddStock("ENR", group).ID, 5000, true).ID;
+                StockItem left = Env.AddStock("ENL", group);
+                id = new WatchItem(group, left.ID, Env.AddStock("ENR", group).ID, 5000, true).ID;
+                DateTime zeroDay = new StockItem(left.ID).History(DateTime.MinValue).Single(h => h.Close == 0).Date;
+                lastDay = left.LastTrade.Date;
+                using (var db = new orm.DataClasses1DataContext(Settings.Default.evviTraConnectionString))
+                    Assert.Equal(11m, db.watchLists.Single(w => w.id == id).tradeDatas.Single(t => t.date == zeroDay).leftClosePrice);
             }
             finally { Close(); }
 
@@ -134,6 +156,18 @@ namespace EvviTra.Tests
                 int updates = 0;
                 Program.engine.GetWatchItem(id).WatchItemUpdated += (s, e) => updates++;
                 Assert.True(Env.WaitFor(() => updates > 1));
+
+                // The next day's quote starts a row whose previous-day closes are the last day's (10 and 15).
+                DateTime next = lastDay.AddDays(1);
+                foreach (string symbol in new[] { "ENL", "ENR" })
+                    File.AppendAllText(Path.Combine(Env.Prices, symbol + ".csv"), string.Format("{0:yyyy-MM-dd},9,9,9,9,1000\n", next));
+                Func<orm.tradeData[]> nextDay = () =>
+                {
+                    using (var db = new orm.DataClasses1DataContext(Settings.Default.evviTraConnectionString))
+                        return db.watchLists.Single(w => w.id == id).tradeDatas.Where(t => t.date >= next).ToArray();
+                };
+                Assert.True(Env.WaitFor(() => nextDay().Any()));
+                Assert.All(nextDay(), t => Assert.Equal("10.00/15.00", t.leftPreviousDayClose.ToString("0.00") + "/" + t.rightPreviousDayClose.ToString("0.00")));
             }
             finally { Close(); }
         }
@@ -155,6 +189,9 @@ namespace EvviTra.Tests
                 try
                 {
                     Assert.Null(dataGrabber.GetStockItem("LIT", group));
+                    Assert.False(ws.internetOn);
+                    // A history download that gets no answer leaves the light off too.
+                    Assert.Empty(dataGrabber.GetStockHistory("LIT", new Portfolio(group).ExchangeID, DateTime.Today.AddDays(-10), group));
                     Assert.False(ws.internetOn);
                     Assert.True(Env.WaitFor(() => !ws.iqOn), "iq off");
                 }

@@ -232,6 +232,15 @@ namespace EvviTra.Tests
             Assert.True(Env.WaitFor(() => table.Columns.Count == 3, 12000));
             Assert.Equal(table.Rows[0][1], table.Rows[0][2]);
             Assert.Equal(string.Format("Last Spread {0:c}/{0:c}", table.Rows[0][2]), chart.TitleBottom.Text);
+
+            // A pair with no trade data yet shows the gaps polled from its opening on.
+            WatchItem pair = Pair(console, 0);
+            pair.InternalActive = false;
+            Env.Ui(() => pair.ClearTradeData());
+            Env.Click(console, "View Spread Graph");
+            Assert.True(Env.WaitFor(() => Program.myWorkspace.MdiChildren.OfType<StockDisplay>().Count() == 2));
+            UltraChart fresh = Env.Ui(() => Env.Field<UltraChart>(Program.myWorkspace.MdiChildren.OfType<StockDisplay>().Single(d => d != display), "chart1"));
+            Assert.True(Env.WaitFor(() => fresh.DataSource is DataTable && ((DataTable)fresh.DataSource).Columns.Count == 2, 12000));
         }
 
         [Fact]
@@ -242,6 +251,7 @@ namespace EvviTra.Tests
             // Edit Pair Layers acts on the active row, which a click on its row selector makes.
             Env.ClickRowSelector(Env.Grid(console), 0);
             decimal[] bounds = new decimal[4];
+            bool editAfterRemove = true;
             Env.When<PairStretch>(p =>
             {
                 // A new layer starts a cent above the last one (the first at 1.01) and may not
@@ -265,6 +275,9 @@ namespace EvviTra.Tests
                 });
                 Env.Call(p, "btnEditLayer_Click", null, EventArgs.Empty);
                 Env.Call(p, "btnRemoveLastLayer_Click", null, EventArgs.Empty);
+                // With no row selected, Edit has nothing to act on.
+                ((DataGridView)layers).ClearSelection();
+                editAfterRemove = Env.Field<Control>(p, "btnEditLayer").Enabled;
                 Env.Field<UltraNumericEditor>(p, "exitStretch").Value = 0.75m;
                 Env.Field<UltraNumericEditor>(p, "maximumDaysInTrade").Value = 9;
                 Env.Call(p, "btnSaveLayers_Click", null, EventArgs.Empty);
@@ -272,6 +285,7 @@ namespace EvviTra.Tests
             });
             Env.Click(console, "editLayers");
             Assert.Equal(new[] { 0.01m, 1.51m, 1.51m, 1.99m }, bounds);
+            Assert.False(editAfterRemove);
             using (var db = new DataClasses1DataContext(Settings.Default.evviTraConnectionString))
             {
                 watchList stored = db.watchLists.Single(w => w.id == pair.ID);

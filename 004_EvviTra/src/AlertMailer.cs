@@ -12,20 +12,22 @@ namespace EvviTra
             {
                 // Sender and recipient are both the configured address, so the alert goes to the
                 // user's own mailbox.
-                MailMessage msg = new MailMessage(emailAddress, emailAddress);
-                msg.Subject = "Pairtrade Finder Alert";
-                msg.Body = message;
-                SmtpClient cli = new SmtpClient(mailServer, mailServerPort);
-                NetworkCredential authinfo = null;
-                // Credentials are attached only when a username is given.
-                if (username != "")
+                using (MailMessage msg = new MailMessage(emailAddress, emailAddress))
+                using (SmtpClient cli = new SmtpClient(mailServer, mailServerPort))
                 {
-                    authinfo = new NetworkCredential(username, password);
-                    cli.UseDefaultCredentials = false;
-                    cli.Credentials = authinfo;
-                }
+                    msg.Subject = subject;
+                    msg.Body = message;
+                    NetworkCredential authinfo = null;
+                    // Credentials are attached only when a username is given.
+                    if (username != "")
+                    {
+                        authinfo = new NetworkCredential(username, password);
+                        cli.UseDefaultCredentials = false;
+                        cli.Credentials = authinfo;
+                    }
 
-                cli.Send(msg);
+                    cli.Send(msg);
+                }
             }
             catch (Exception err)
             {

@@ -102,23 +102,23 @@ namespace EvviTra
                         myStockItem = new StockItem(portfolio, realCode, exchangeID)
                         {
                             Description = rets[0].Replace("\"", ""),
-                            Open = Convert.ToDecimal(rets[2]),
-                            Close = Convert.ToDecimal(rets[3]),
-                            High = Convert.ToDecimal(rets[4]),
-                            Low = Convert.ToDecimal(rets[5]),
-                            Volume = Convert.ToDecimal(rets[6]),
-                            PERatio = Convert.ToDecimal(rets[7]),
-                            PegRatio = Convert.ToDecimal(rets[8]),
+                            Open = Convert.ToDecimal(rets[2], provider),
+                            Close = Convert.ToDecimal(rets[3], provider),
+                            High = Convert.ToDecimal(rets[4], provider),
+                            Low = Convert.ToDecimal(rets[5], provider),
+                            Volume = Convert.ToDecimal(rets[6], provider),
+                            PERatio = Convert.ToDecimal(rets[7], provider),
+                            PegRatio = Convert.ToDecimal(rets[8], provider),
                             MarketCapitalization = rets[9],
-                            DividenYield = Convert.ToDecimal(rets[10]),
-                            Week52High = Convert.ToDecimal(rets[11]),
-                            Week52Low = Convert.ToDecimal(rets[12]),
-                            Day50MovingAverage = Convert.ToDecimal(rets[13]),
-                            Day200MovingAverage = Convert.ToDecimal(rets[14]),
+                            DividenYield = Convert.ToDecimal(rets[10], provider),
+                            Week52High = Convert.ToDecimal(rets[11], provider),
+                            Week52Low = Convert.ToDecimal(rets[12], provider),
+                            Day50MovingAverage = Convert.ToDecimal(rets[13], provider),
+                            Day200MovingAverage = Convert.ToDecimal(rets[14], provider),
                             Notes = (rets[15] != "0") ? rets[15].Replace("\"", "") : "",
                             LastTrade = DateTime.Parse(rets[17].Replace("\"", "").Replace("\r\n", ""), provider),
-                            PriceSales = Convert.ToDecimal(rets[18]),
-                            PriceBook = Convert.ToDecimal(rets[19]),
+                            PriceSales = Convert.ToDecimal(rets[18], provider),
+                            PriceBook = Convert.ToDecimal(rets[19], provider),
                             PercentChange52WeekLow = rets[20],
                             PercentChange52WeekHigh = rets[21],
                             AverageDailyVolume = rets[22],
@@ -173,10 +173,11 @@ namespace EvviTra
             }
 
             code += Exchanges.GetExtension(exchangeID);
-            // The service takes zero-based months, hence Month - 1. The start day is moved back 5,
-            // presumably to cover non-trading days, and rows before fromDate are filtered out
-            // later. For a date on the 1st to the 5th this gives a day of 0 or less.
-            string toURL = String.Format(historyUrl, code, fromDate.Month - 1, fromDate.Day - 5, fromDate.Year,
+            // The service takes zero-based months, hence Month - 1. The start is moved back 5
+            // days, presumably to cover non-trading days, and rows before fromDate are filtered
+            // out later.
+            DateTime startDate = fromDate.AddDays(-5);
+            string toURL = String.Format(historyUrl, code, startDate.Month - 1, startDate.Day, startDate.Year,
                 endDate.Month - 1, endDate.Day, endDate.Year);
 
             int offset = 0;
@@ -206,17 +207,19 @@ namespace EvviTra
                             StockItem.StockHistoryItem myStockHistoryItem = new StockItem.StockHistoryItem()
                             {
                                 Date = newD,
-                                Open = Convert.ToDecimal(rets[1 + offset]),
-                                High = Convert.ToDecimal(rets[2 + offset]),
-                                Low = Convert.ToDecimal(rets[3 + offset]),
-                                Close = Convert.ToDecimal(rets[4 + offset]),
+                                Open = Convert.ToDecimal(rets[1 + offset], provider),
+                                High = Convert.ToDecimal(rets[2 + offset], provider),
+                                Low = Convert.ToDecimal(rets[3 + offset], provider),
+                                Close = Convert.ToDecimal(rets[4 + offset], provider),
                                 Volume = Convert.ToInt64(rets[5 + offset])
                             };
                             toRet.Add(myStockHistoryItem);
                         }
                     }
                 }
-                Program.myWorkspace.SetInternetConnection(true);
+                // An empty reply (every attempt failed, or 404) says nothing of the connection.
+                if (response.Length > 0)
+                    Program.myWorkspace.SetInternetConnection(true);
                 return toRet;
             }
             catch (Exception myException)

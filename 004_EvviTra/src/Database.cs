@@ -54,15 +54,14 @@ namespace EvviTra
                             }
                             else //get full text line and store in command var
                             {
+                                // Placeholders are replaced in each row, so every batch reaches
+                                // the server with the file paths, not only the last one.
+                                row = row.Replace("%mdf%", databaseLocation + @"\evviTra.mdf");
+                                row = row.Replace("%ldf%", databaseLocation + @"\evviTra.ldf");
                                 myCommandText += row + "\r\n";
                             }
                         }
 
-                        // Placeholders are replaced only in the text left after the last GO.
-                        // Batches already sent at a GO reach the server with %mdf% and %ldf%
-                        // unchanged.
-                        myCommandText = myCommandText.Replace("%mdf%", databaseLocation + @"\evviTra.mdf");
-                        myCommandText = myCommandText.Replace("%ldf%", databaseLocation + @"\evviTra.ldf");
                         // Text after the last GO runs too. Its result is ignored, though a throw
                         // there still makes the method return false.
                         if (myCommandText != "" & myCommandText != "COMMIT")
@@ -286,12 +285,10 @@ namespace EvviTra
                     }
                 }
 
-                // The version is saved only when every step succeeded. After a failure, scripts
-                // that already ran stay applied while the stored version stays old, so the next
-                // start runs them again from that version.
-                if (!abort)
-                    myDataContext.SubmitChanges();
-                else
+                // The version reached is saved even after a failure: it names the last script
+                // that ran, so the next start goes on from the step that failed.
+                myDataContext.SubmitChanges();
+                if (abort)
                     Application.Exit();
             }
 

@@ -53,6 +53,10 @@ namespace EvviTra
         /// lock.
         /// </summary>
         private Queue<long> newWatchItemQueue; 
+        /// <summary>
+        /// Read and changed by the processing thread and by callers, so every use locks it.
+        /// Events are raised outside the lock.
+        /// </summary>
         private List<WatchItem> watchItems;
 
         private orm.DataClasses1DataContext myDb; 
@@ -85,9 +89,8 @@ namespace EvviTra
                         WatchItem myNewItem = new WatchItem(newWatchItemQueue.Dequeue(), true);
                         // Duplicate IDs are ignored, so an item already added through AddWatchItem
                         // does not raise a second Added event.
-                        if (!watchItems.Any(w => w.ID == myNewItem.ID))
+                        if (addIfNew(myNewItem))
                         {
-                            watchItems.Add(myNewItem);
                             OnWatchItemAdded(new WatchItemAddedEventArgs() {WatchItem = myNewItem});
                         }
 
@@ -101,13 +104,13 @@ namespace EvviTra
 
         public void DeleteWatchItem(long id)
         {
-            var del = watchItems.SingleOrDefault(s => s.ID == id);
+            var del = GetWatchItem(id);
             if (del != null)
             {
                 // The Deleted event is raised before the item is removed and deleted, so handlers
                 // still see it in the list.
                 OnWatchItemDeleted(new WatchItemAddedEventArgs() {WatchItem = del});
-                watchItems.Remove(del);
+                lock (watchItems) watchItems.Remove(del);
                 del.Delete();
             }
         }
@@ -119,28 +122,38 @@ namespace EvviTra
 
         public void AddWatchItem(WatchItem myItem)
         {
-            if (!watchItems.Any(w => w.ID == myItem.ID))
+            if (addIfNew(myItem))
             {
-                watchItems.Add(myItem);
                 OnWatchItemAdded(new WatchItemAddedEventArgs() { WatchItem = myItem });
             }
 
         }
 
+        private bool addIfNew(WatchItem myItem)
+        {
+            lock (watchItems)
+            {
+                if (watchItems.Any(w => w.ID == myItem.ID))
+                    return false;
+                watchItems.Add(myItem);
+                return true;
+            }
+        }
+
         public List<WatchItem> GetWatchList(long portfolioID)
         {
-            return watchItems.Where(a => a.PortfolioID == portfolioID).ToList();
+            lock (watchItems) return watchItems.Where(a => a.PortfolioID == portfolioID).ToList();
         }
 
         public List<WatchItem> GetWatchList()
         {
             // Returns a copy, so callers can iterate while the engine changes its list.
-            return watchItems.ToList();
+            lock (watchItems) return watchItems.ToList();
         }
 
         public WatchItem GetWatchItem(long id)
         {
-            return watchItems.SingleOrDefault(a => a.ID == id);
+            lock (watchItems) return watchItems.SingleOrDefault(a => a.ID == id);
         }
     }
 }

@@ -135,27 +135,27 @@ namespace EvviTra
 
                 CultureInfo provider = new CultureInfo("en-US", true);
                 
-                if(Convert.ToDecimal(fundamentalInfo[3]) == 0)
+                if(Convert.ToDecimal(fundamentalInfo[3], provider) == 0)
                     return null;
 
                 StockItem myStockItem = new StockItem(portfolioID, symbol, exchangeID)
                 {
                     AverageDailyVolume = quoteInfo[4],
-                    Close = Convert.ToDecimal(fundamentalInfo[3]),
+                    Close = Convert.ToDecimal(fundamentalInfo[3], provider),
                     Code = symbol,
                     Day200MovingAverage = 0,
                     Day50MovingAverage = 0,
                     Description = quoteInfo[24],
-                    DividenYield = Convert.ToDecimal(quoteInfo[9]),
+                    DividenYield = Convert.ToDecimal(quoteInfo[9], provider),
                     FloatShares = quoteInfo[33],
-                    High = Convert.ToDecimal(fundamentalInfo[8]),
+                    High = Convert.ToDecimal(fundamentalInfo[8], provider),
                     LastTrade = DateTime.Parse(fundamentalInfo[30], provider),
-                    Low = Convert.ToDecimal(fundamentalInfo[9]),
+                    Low = Convert.ToDecimal(fundamentalInfo[9], provider),
                     MarketCapitalization = fundamentalInfo[45],
                     Notes = "",
-                    Open = Convert.ToDecimal(fundamentalInfo[19]),
+                    Open = Convert.ToDecimal(fundamentalInfo[19], provider),
                     PegRatio = 0,
-                    PERatio = Convert.ToDecimal(quoteInfo[3]),
+                    PERatio = Convert.ToDecimal(quoteInfo[3], provider),
                     PercentChange52WeekHigh = "",
                     PercentChange52WeekLow = "",
                     PriceBook = 0,
@@ -164,9 +164,9 @@ namespace EvviTra
                     PriceSales = 0,
                     Sector = "",
                     ShortRatio = "",
-                    Volume = Convert.ToDecimal(fundamentalInfo[6]),
-                    Week52High = Convert.ToDecimal(quoteInfo[5]),
-                    Week52Low = Convert.ToDecimal(quoteInfo[6]),
+                    Volume = Convert.ToDecimal(fundamentalInfo[6], provider),
+                    Week52High = Convert.ToDecimal(quoteInfo[5], provider),
+                    Week52Low = Convert.ToDecimal(quoteInfo[6], provider),
                     Week52Range = ""
                 };
 
@@ -216,10 +216,10 @@ namespace EvviTra
                     StockItem.StockHistoryItem myHistory = new StockItem.StockHistoryItem
                     {
                         Date = DateTime.Parse(historyResults[0].Substring(0, historyResults[0].IndexOf(' ')), provider),
-                        High = Convert.ToDecimal(historyResults[1]),
-                        Close = Convert.ToDecimal(historyResults[4]),
-                        Low = Convert.ToDecimal(historyResults[2]),
-                        Open = Convert.ToDecimal(historyResults[3]),
+                        High = Convert.ToDecimal(historyResults[1], provider),
+                        Close = Convert.ToDecimal(historyResults[4], provider),
+                        Low = Convert.ToDecimal(historyResults[2], provider),
+                        Open = Convert.ToDecimal(historyResults[3], provider),
                         Volume = Convert.ToInt64(historyResults[5])
                     };
                     historyItem.Add(myHistory);
@@ -311,6 +311,8 @@ namespace EvviTra
         /// </summary>
         private static void Connect()
         {
+            // A reconnect closes the stream it replaces.
+            if (myMainClient != null) myMainClient.Close();
             myMainClient = new TcpClient();
             myMainClient.Connect("127.0.0.1", 5009);
             myMainStreamReader = new StreamReader(myMainClient.GetStream(),System.Text.Encoding.ASCII);

@@ -456,10 +456,19 @@ namespace EvviTra
                                     // The item is marked inactive while it recalculates, and
                                     // its polling is started again only after its row has been
                                     // refreshed; that poll stores the rebuilt rows.
+                                    // A pair that fails is logged and polled again too, and the
+                                    // rest go on.
                                     myItem.InternalActive = false;
-                                    dialog.SetStatus(string.Format("Recalculating Pair {0}/{1}", myItem.LeftStock.Code, myItem.RightStock.Code));
-                                    myItem.ReCaclculate();
-                                    updateData(myItem);
+                                    try
+                                    {
+                                        dialog.SetStatus(string.Format("Recalculating Pair {0}/{1}", myItem.LeftStock.Code, myItem.RightStock.Code));
+                                        myItem.ReCaclculate();
+                                        updateData(myItem);
+                                    }
+                                    catch (Exception exc)
+                                    {
+                                        ErrorLog.LogError(exc);
+                                    }
                                     myItem.initTimer();
                                 }
                             }

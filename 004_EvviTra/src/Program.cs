@@ -22,10 +22,14 @@ namespace EvviTra
         {
             Exception e = (Exception)args.ExceptionObject;
 
-            // Opened in append mode, so earlier crash reports stay in the log.
-            StreamWriter myFile = new StreamWriter(logFileName, true);
-            myFile.Write(e.ToString());
-            myFile.Close();
+            // Opened in append mode, so earlier crash reports stay in the log. Before Main sets
+            // the log's path there is none, and the error is only shown.
+            if (logFileName != null)
+            {
+                StreamWriter myFile = new StreamWriter(logFileName, true);
+                myFile.Write(e.ToString());
+                myFile.Close();
+            }
             System.Windows.Forms.MessageBox.Show(e.ToString(), "Critical Error", MessageBoxButtons.OK, MessageBoxIcon.Error);
         }
 

@@ -7,10 +7,12 @@ namespace EvviTra
     {
         /// <summary>
         /// Sample Pearson correlation of two series. num2 must have at least as many elements as
-        /// num1. Only num1.Length is used for n.
+        /// num1. Only num1.Length is used for n, and only the first n elements of num2.
         /// </summary>
         public static double GetCorrelation(double[] num1, double[] num2)
         {
+            if (num2.Length > num1.Length)
+                Array.Resize(ref num2, num1.Length);
             double SDProduct = (num1.Length - 1) * Stats.GetStandardDeviation(num1) * Stats.GetStandardDeviation(num2);
             double xy = 0;
             for (int i = 0; i < num1.Length; i++)

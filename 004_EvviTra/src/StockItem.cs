@@ -340,7 +340,7 @@ namespace EvviTra
                 // The back-data window counts whole years back from today; it is used only when no
                 // history is stored yet, since stored history moves the start to its latest date
                 // below.
-                DateTime startDate = new DateTime(DateTime.Now.Year - myStockItem.backDataYears, DateTime.Now.Month, DateTime.Now.Day);
+                DateTime startDate = DateTime.Now.Date.AddYears(-myStockItem.backDataYears);
                 // Compares calendar days only, so a second call on the same day returns true
                 // without downloading, even if the earlier download brought nothing new.
                 if ((new DateTime(LastDownload.Year, LastDownload.Month, LastDownload.Day)) == (new DateTime(DateTime.Now.Year, DateTime.Now.Month, DateTime.Now.Day)))

@@ -28,10 +28,9 @@ namespace EvviTra
         {
             get
             {
-                // Interlocked keeps the decrement atomic across timer threads. The value returned
-                // is re-read afterwards, so two threads can still see the same value.
-                System.Threading.Interlocked.Decrement(ref _uniqueID);
-                return _uniqueID;
+                // Interlocked keeps the decrement atomic across timer threads, and each thread
+                // gets the value its own decrement left.
+                return System.Threading.Interlocked.Decrement(ref _uniqueID);
             }
         }
 
@@ -275,7 +274,8 @@ namespace EvviTra
         public bool Delete()
         {
             this.InternalActive = false;
-            this.myTimer.Enabled = false;
+            // An item made from its id alone has no timer.
+            if (this.myTimer != null) this.myTimer.Enabled = false;
 
             myDb.watchLists.DeleteOnSubmit(myWatchItem);
             SaveChanges();
@@ -843,25 +843,25 @@ namespace EvviTra
                     };
 
                     // A zero close means that side has no price for the day. The last non-zero
-                    // values are written onto myLastTrade.
+                    // values are written onto the new row.
                     if (myItem.leftClose == 0)
                     {
-                        myLastTrade.leftClosePrice = lastLeftClose;
+                        myTrade.leftClosePrice = lastLeftClose;
 
-                        myLastTrade.leftOpenPrice = leftOpen;
-                        myLastTrade.leftHighPrice = leftHigh;
-                        myLastTrade.leftLowPrice = leftLow;
-                        myLastTrade.leftVolume = leftVolume;
+                        myTrade.leftOpenPrice = leftOpen;
+                        myTrade.leftHighPrice = leftHigh;
+                        myTrade.leftLowPrice = leftLow;
+                        myTrade.leftVolume = leftVolume;
                     }
 
                     if (myItem.rightClose == 0)
                     {
-                        myLastTrade.rightClosePrice = lastRightClose;
+                        myTrade.rightClosePrice = lastRightClose;
 
-                        myLastTrade.rightOpenPrice = rightOpen;
-                        myLastTrade.rightHighPrice = rightHigh;
-                        myLastTrade.rightLowPrice = rightLow;
-                        myLastTrade.rightVolume = rightVolume;
+                        myTrade.rightOpenPrice = rightOpen;
+                        myTrade.rightHighPrice = rightHigh;
+                        myTrade.rightLowPrice = rightLow;
+                        myTrade.rightVolume = rightVolume;
                     }
 
                     myWatchItem.tradeDatas.Add(myTrade);
@@ -1868,11 +1868,13 @@ namespace EvviTra
                     id = UniqueID
                 };
 
-                // The new row keeps the previous-day closes of the row it follows.
+                // On the same day the new row keeps the previous-day closes of the row it
+                // follows; on a new day that row's closes are the previous day's.
                 if (isToday != null)
                 {
-                    myTradeData.leftPreviousDayClose = isToday.leftPreviousDayClose;
-                    myTradeData.rightPreviousDayClose = isToday.rightPreviousDayClose;
+                    bool sameDay = isToday.date.Date == inew;
+                    myTradeData.leftPreviousDayClose = sameDay ? isToday.leftPreviousDayClose : isToday.leftClosePrice;
+                    myTradeData.rightPreviousDayClose = sameDay ? isToday.rightPreviousDayClose : isToday.rightClosePrice;
                 }
 
                 myWatchItem.tradeDatas.Add(myTradeData);
@@ -1880,9 +1882,10 @@ namespace EvviTra
 
                 if (isToday != null)
                 {
-                    // This compares full timestamps. When they match, the older row is marked as
-                    // intraday, and indicator windows then exclude it.
-                    if (isToday.date == inew)
+                    // This compares days, as the row date may hold the quote's time. When they
+                    // match, the older row is marked as intraday, and indicator windows then
+                    // exclude it.
+                    if (isToday.date.Date == inew)
                     {
                         isToday.inDayTrade = true;
                     }
@@ -1939,8 +1942,9 @@ namespace EvviTra
                 rightStock.UpdateStockHistoryItem(rightHistory);
             }
 
-            // Calculate returns null on any error, so the result below can fail to dereference.
-            myTradeData = this.Calculate(myTradeData);
+            // Calculate returns null on any error, after logging it; the row is then kept as
+            // it is, so the quote is saved and polling goes on.
+            this.Calculate(myTradeData);
 
             // submit
             this.SaveChanges();

@@ -63,8 +63,8 @@ namespace EvviTra {
             switch (e.Tool.Key) {
                 
                 case "alertsConfiguration":
-                    Alerts alertDialog = new Alerts();
-                    UI.ShowFormDialog(alertDialog);
+                    using (Alerts alertDialog = new Alerts())
+                        UI.ShowFormDialog(alertDialog);
                     break;
                     
                 case "triggers":

@@ -43,13 +43,16 @@ namespace EvviTra.Interface
 
                 myTable.Columns.Add(t, typeof(decimal));
                 row[t] = bullet;
-
-                chart1.Axis.Y.Labels.ItemFormatString = "<DATA_VALUE:0.00>";
-                chart1.DataSource = myTable;
             }
+
+            // Bound even without a first gap, so the polled gaps show.
+            chart1.Axis.Y.Labels.ItemFormatString = "<DATA_VALUE:0.00>";
+            chart1.DataSource = myTable;
 
 
             myTimer = new System.Timers.Timer(5000);
+            // Each poll runs on the UI thread, which owns the chart, one at a time.
+            myTimer.SynchronizingObject = this;
             myTimer.Elapsed += new System.Timers.ElapsedEventHandler(myTimer_Elapsed);
             myTimer.Enabled = true;
             
@@ -61,16 +64,20 @@ namespace EvviTra.Interface
                 EvviTra.StockItem r1 = dataGrabber.GetStockItem(myWatchItem.LeftStock.Code, myWatchItem.PortfolioID);
                 EvviTra.StockItem r3 = dataGrabber.GetStockItem(myWatchItem.RightStock.Code, myWatchItem.PortfolioID);
 
-                // At one poll every 5 seconds, 8640 columns is about 12 hours of gaps.
+                // At one poll every 5 seconds, 8640 columns is about 12 hours of gaps. The oldest
+                // gap goes; column 0 is the pair label.
                 if (myTable.Columns.Count > 8640)
-                    myTable.Columns.RemoveAt(0);
+                    myTable.Columns.RemoveAt(1);
 
                 if (r1 != null && r3 != null)
                 {
                     decimal bullet = Math.Abs(r1.Close - r3.Close);
                     // Column names must be unique in a DataTable, so each column is named by the
-                    // poll time to the second.
+                    // poll time to the second; a gap left from the same clock time 12 hours
+                    // earlier gives way to the new one.
                     string t = DateTime.Now.ToString("hh mm ss");
+                    if (myTable.Columns.Contains(t))
+                        myTable.Columns.Remove(t);
                     
                     myTable.Columns.Add(t, typeof(decimal));
                     myTable.Rows[0][t] = bullet;
@@ -103,7 +110,7 @@ namespace EvviTra.Interface
 
                 chart1.DataBind();
             }
-            catch { }
+            catch (Exception exc) { ErrorLog.LogError(exc); }
             
         }
     }

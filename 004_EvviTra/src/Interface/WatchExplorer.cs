@@ -41,9 +41,9 @@ namespace EvviTra.Interface {
             updateButtons();
 
             this.portfolioID = myWatchItem.PortfolioID;
-            // updateBias runs on a worker thread started in WatchExplorer_Load and writes straight
-            // into biasDataSource and biasGrid. With cross-thread checking on, those writes would
-            // throw InvalidOperationException under the debugger.
+            // Watch items raise their updates on their timer threads, and intervalUpdate writes
+            // into tradeList there. With cross-thread checking on, those writes would throw
+            // InvalidOperationException under the debugger.
             Control.CheckForIllegalCrossThreadCalls = false;     
             this.Text = string.Format("Pair Charts {0}/{1} - {2}", myWatchItem.LeftStock.Code, myWatchItem.RightStock.Code, myWatchItem.Portfolio.Description);
             // The matching unsubscribe is in WatchExplorer_FormClosing. Without it the watch item
@@ -437,7 +437,8 @@ namespace EvviTra.Interface {
                         }
                     }
                 }
-            } catch {
+            } catch (Exception excep) {
+                ErrorLog.LogError(excep);
             }
         }
 
@@ -488,91 +489,98 @@ namespace EvviTra.Interface {
                 // method runs off the UI thread.
                 EvviTra.StockItem myLeftStock = dataGrabber.GetStockItem(myItem.LeftStock.Code, myItem.PortfolioID);
                 EvviTra.StockItem myRightStock = dataGrabber.GetStockItem(myItem.RightStock.Code, myItem.PortfolioID);
-                // Rows are cleared first so that a repeated call does not append a second set of
-                // figures.
-                this.biasDataSource.Rows.Clear();
+                // The figures are written on the UI thread, which owns biasDataSource and biasGrid.
+                this.Invoke((MethodInvoker)delegate {
+                    // Rows are cleared first so that a repeated call does not append a second set of
+                    // figures.
+                    this.biasDataSource.Rows.Clear();
 
-                this.biasGrid.DisplayLayout.Bands[0].Columns[1].Header.Caption = myLeftStock.Code;
-                this.biasGrid.DisplayLayout.Bands[0].Columns[2].Header.Caption = myRightStock.Code;
+                    this.biasGrid.DisplayLayout.Bands[0].Columns[1].Header.Caption = myLeftStock.Code;
+                    this.biasGrid.DisplayLayout.Bands[0].Columns[2].Header.Caption = myRightStock.Code;
 
-                UltraDataRow myRow;
+                    UltraDataRow myRow;
 
-                myRow = this.biasDataSource.Rows.Add();
-                myRow["desc"] = "P/E";
-                myRow["lc"] = myLeftStock.PERatio;
-                myRow["rc"] = myRightStock.PERatio;
+                    myRow = this.biasDataSource.Rows.Add();
+                    myRow["desc"] = "P/E";
+                    myRow["lc"] = myLeftStock.PERatio;
+                    myRow["rc"] = myRightStock.PERatio;
 
-                myRow = this.biasDataSource.Rows.Add();
-                myRow["desc"] = "PEG";
-                myRow["lc"] = myLeftStock.PegRatio;
-                myRow["rc"] = myRightStock.PegRatio;
+                    myRow = this.biasDataSource.Rows.Add();
+                    myRow["desc"] = "PEG";
+                    myRow["lc"] = myLeftStock.PegRatio;
+                    myRow["rc"] = myRightStock.PegRatio;
 
-                myRow = this.biasDataSource.Rows.Add();
-                myRow["desc"] = "MC";
-                myRow["lc"] = myLeftStock.MarketCapitalization;
-                myRow["rc"] = myRightStock.MarketCapitalization;
+                    myRow = this.biasDataSource.Rows.Add();
+                    myRow["desc"] = "MC";
+                    myRow["lc"] = myLeftStock.MarketCapitalization;
+                    myRow["rc"] = myRightStock.MarketCapitalization;
 
-                myRow = this.biasDataSource.Rows.Add();
-                myRow["desc"] = "Yield";
-                myRow["lc"] = myLeftStock.DividenYield;
-                myRow["rc"] = myRightStock.DividenYield;
+                    myRow = this.biasDataSource.Rows.Add();
+                    myRow["desc"] = "Yield";
+                    myRow["lc"] = myLeftStock.DividenYield;
+                    myRow["rc"] = myRightStock.DividenYield;
 
-                myRow = this.biasDataSource.Rows.Add();
-                myRow["desc"] = "P/S";
-                myRow["lc"] = myLeftStock.PriceSales;
-                myRow["rc"] = myRightStock.PriceSales;
+                    myRow = this.biasDataSource.Rows.Add();
+                    myRow["desc"] = "P/S";
+                    myRow["lc"] = myLeftStock.PriceSales;
+                    myRow["rc"] = myRightStock.PriceSales;
 
-                myRow = this.biasDataSource.Rows.Add();
-                myRow["desc"] = "P/B";
-                myRow["lc"] = myLeftStock.PriceBook;
-                myRow["rc"] = myRightStock.PriceBook;
+                    myRow = this.biasDataSource.Rows.Add();
+                    myRow["desc"] = "P/B";
+                    myRow["lc"] = myLeftStock.PriceBook;
+                    myRow["rc"] = myRightStock.PriceBook;
 
-                myRow = this.biasDataSource.Rows.Add();
-                myRow["desc"] = "Float";
-                myRow["lc"] = myLeftStock.FloatShares;
-                myRow["rc"] = myRightStock.FloatShares;
+                    myRow = this.biasDataSource.Rows.Add();
+                    myRow["desc"] = "Float";
+                    myRow["lc"] = myLeftStock.FloatShares;
+                    myRow["rc"] = myRightStock.FloatShares;
 
-                myRow = this.biasDataSource.Rows.Add();
-                myRow["desc"] = "%52WKl";
-                myRow["lc"] = myLeftStock.PercentChange52WeekLow;
-                myRow["rc"] = myRightStock.PercentChange52WeekLow;
+                    myRow = this.biasDataSource.Rows.Add();
+                    myRow["desc"] = "%52WKl";
+                    myRow["lc"] = myLeftStock.PercentChange52WeekLow;
+                    myRow["rc"] = myRightStock.PercentChange52WeekLow;
 
-                myRow = this.biasDataSource.Rows.Add();
-                myRow["desc"] = "%52WKh";
-                myRow["lc"] = myLeftStock.PercentChange52WeekHigh;
-                myRow["rc"] = myRightStock.PercentChange52WeekHigh;
+                    myRow = this.biasDataSource.Rows.Add();
+                    myRow["desc"] = "%52WKh";
+                    myRow["lc"] = myLeftStock.PercentChange52WeekHigh;
+                    myRow["rc"] = myRightStock.PercentChange52WeekHigh;
 
-                myRow = this.biasDataSource.Rows.Add();
-                myRow["desc"] = "Avg Vol";
-                myRow["lc"] = myLeftStock.AverageDailyVolume;
-                myRow["rc"] = myRightStock.AverageDailyVolume;
+                    myRow = this.biasDataSource.Rows.Add();
+                    myRow["desc"] = "Avg Vol";
+                    myRow["lc"] = myLeftStock.AverageDailyVolume;
+                    myRow["rc"] = myRightStock.AverageDailyVolume;
 
-                myRow = this.biasDataSource.Rows.Add();
-                myRow["desc"] = "EPS CYr";
-                myRow["lc"] = myLeftStock.PriceEPSEstimateCurrentYear;
-                myRow["rc"] = myRightStock.PriceEPSEstimateCurrentYear;
+                    myRow = this.biasDataSource.Rows.Add();
+                    myRow["desc"] = "EPS CYr";
+                    myRow["lc"] = myLeftStock.PriceEPSEstimateCurrentYear;
+                    myRow["rc"] = myRightStock.PriceEPSEstimateCurrentYear;
 
-                myRow = this.biasDataSource.Rows.Add();
-                myRow["desc"] = "EPS NYr";
-                myRow["lc"] = myLeftStock.PriceEPSEstimateNextYear;
-                myRow["rc"] = myRightStock.PriceEPSEstimateNextYear;
+                    myRow = this.biasDataSource.Rows.Add();
+                    myRow["desc"] = "EPS NYr";
+                    myRow["lc"] = myLeftStock.PriceEPSEstimateNextYear;
+                    myRow["rc"] = myRightStock.PriceEPSEstimateNextYear;
 
-                myRow = this.biasDataSource.Rows.Add();
-                myRow["desc"] = "W52 Kr";
-                myRow["lc"] = myLeftStock.Week52Range;
-                myRow["rc"] = myRightStock.Week52Range;
+                    myRow = this.biasDataSource.Rows.Add();
+                    myRow["desc"] = "W52 Kr";
+                    myRow["lc"] = myLeftStock.Week52Range;
+                    myRow["rc"] = myRightStock.Week52Range;
 
-                myRow = this.biasDataSource.Rows.Add();
-                myRow["desc"] = "SR";
-                myRow["lc"] = myLeftStock.ShortRatio;
-                myRow["rc"] = myRightStock.ShortRatio;
+                    myRow = this.biasDataSource.Rows.Add();
+                    myRow["desc"] = "SR";
+                    myRow["lc"] = myLeftStock.ShortRatio;
+                    myRow["rc"] = myRightStock.ShortRatio;
+                });
 
             } catch {
             }
 
             // timer1 is enabled only after the bias figures have been attempted, whether or not
-            // they loaded.
-            this.timer1.Enabled = true;
+            // they loaded. It ticks on the thread that enables it, so that is the UI thread; a
+            // form closed meanwhile has none.
+            try {
+                this.BeginInvoke((MethodInvoker)delegate { this.timer1.Enabled = true; });
+            } catch (InvalidOperationException) {
+            }
         }
 
         private void WatchExplorer_Load(object sender, EventArgs e) {

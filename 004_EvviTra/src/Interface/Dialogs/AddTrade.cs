@@ -159,7 +159,7 @@ namespace EvviTra.Interface.Dialogs
                 code1.Text = Stock1.Code;
                 price1.Value = Stock1.Close;
                 qty1.Value = Math.Round(myStockItem.PortFolio.TradeValuePerSide / Stock1.Close);
-                total1.Value = (decimal)(int)qty1.Value * price1.Value;
+                total1.Value = Convert.ToDecimal(qty1.Value) * Convert.ToDecimal(price1.Value);
                 orderType1.Value = 0;
                 orderType2.Value = 1;
                 commission1.Value = 0;

@@ -152,12 +152,13 @@ namespace EvviTra.Interface.Dialogs
 
         private void csvBrowse_Click( object sender, EventArgs e )
         {
-            FolderBrowserDialog dialog = new FolderBrowserDialog();
-
-            // Cancelling the folder picker leaves the previous path untouched.
-            if( dialog.ShowDialog() == DialogResult.OK )
+            using (FolderBrowserDialog dialog = new FolderBrowserDialog())
             {
-                this.csvSaveIn.Text = dialog.SelectedPath;
+                // Cancelling the folder picker leaves the previous path untouched.
+                if( dialog.ShowDialog() == DialogResult.OK )
+                {
+                    this.csvSaveIn.Text = dialog.SelectedPath;
+                }
             }
         }
 

@@ -98,6 +98,10 @@ namespace EvviTra.Interface.Dialogs
             {
                 this.btnEditLayer.Enabled = true;
             }
+            else
+            {
+                this.btnEditLayer.Enabled = false;
+            }
 
         }
 

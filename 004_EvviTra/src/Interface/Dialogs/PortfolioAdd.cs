@@ -173,13 +173,17 @@ namespace EvviTra.Interface.Dialogs
         }
 
         /// <summary>
-        /// OK starts disabled in the designer and is enabled here once the description has text.
+        /// OK starts disabled in the designer and is enabled here while the description has text.
         /// </summary>
         private void code_ValueChanged(object sender, EventArgs e)
         {
             if (portfolioDescription.Text.Length > 0)
             {
                 btnOk.Enabled = true;
+            }
+            else
+            {
+                btnOk.Enabled = false;
             }
         }
 

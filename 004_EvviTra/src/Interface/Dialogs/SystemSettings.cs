@@ -481,6 +481,10 @@ namespace EvviTra.Interface.Dialogs
             {
                 components.Dispose();
             }
+            if (disposing && myDb != null)
+            {
+                myDb.Dispose();
+            }
             base.Dispose(disposing);
         }
 
