@@ -56,7 +56,7 @@ namespace Infragistics.Win.UltraWinChart
                 // without a check.
                 if ( value == null )
                     value = new SplineAreaChart3DAppearance( this );
-                this.chartTypeAppearance[(int)Infragistics.UltraChart.Shared.Styles.ChartType.SplineAreaChart3D] = (ChartTypeAppearance)value;
+                this.chartTypeAppearance[(int)Infragistics.UltraChart.Shared.Styles.ChartType.SplineAreaChart3D] = value;
                 // SetComponent runs after storing so the appearance points back at this chart,
                 // including one created elsewhere and assigned here; the cast in the getter relies
                 // on the slot holding this exact type.
@@ -111,7 +111,7 @@ namespace Infragistics.Win.UltraWinChart
                 // bound to this chart.
                 if ( value == null )
                     value = new SplineChart3DAppearance( this );
-                this.chartTypeAppearance[(int)Infragistics.UltraChart.Shared.Styles.ChartType.SplineChart3D] = (ChartTypeAppearance)value;
+                this.chartTypeAppearance[(int)Infragistics.UltraChart.Shared.Styles.ChartType.SplineChart3D] = value;
                 // Rebinds the stored appearance to this chart before the layer cache is
                 // invalidated, so the redraw sees the linked object.
                 this.chartTypeAppearance[(int)Infragistics.UltraChart.Shared.Styles.ChartType.SplineChart3D].SetComponent( this );
