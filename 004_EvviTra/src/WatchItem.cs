@@ -239,9 +239,7 @@ namespace EvviTra
             // switched back on only at the end of a successful update.
             myTimer.Enabled = false;
 
-            WaitCallback mctx = new WaitCallback(updateWatchItem);
-
-            ThreadPool.QueueUserWorkItem(mctx);
+            ThreadPool.QueueUserWorkItem(new WaitCallback(updateWatchItem));
         }
 
         private void updateWatchItem(Object o)
@@ -607,10 +605,10 @@ namespace EvviTra
         /// </summary>
         private static decimal GetMedian(decimal[] pNumbers)
         {
-            int halfCount = pNumbers.Length;
-            int count = halfCount / 2;
+            int length = pNumbers.Length;
+            int middle = length / 2;
 
-            decimal median = (halfCount % 2) != 0 ? (pNumbers[count]) : ((pNumbers[count] + pNumbers[count - 1]) / 2);
+            decimal median = (length % 2) != 0 ? (pNumbers[middle]) : ((pNumbers[middle] + pNumbers[middle - 1]) / 2);
 
             return median;
         }
@@ -924,12 +922,12 @@ namespace EvviTra
 
                     if (leftClosePrice.Count() > 0 && rightClosePrice.Count() > 0)
                     {
-                        var x = Stats.GetCorrelation(leftClosePrice, rightClosePrice);
+                        var correlation = Stats.GetCorrelation(leftClosePrice, rightClosePrice);
 
                         // A NaN or infinite result from the correlation is stored as 0.
-                        if (!Double.IsNaN(x) && !Double.IsInfinity(x))
+                        if (!Double.IsNaN(correlation) && !Double.IsInfinity(correlation))
                         {
-                            myTradeData.correlation = Convert.ToDecimal(x);
+                            myTradeData.correlation = Convert.ToDecimal(correlation);
                         }
                         else
                         {
@@ -965,7 +963,7 @@ namespace EvviTra
                 #region Volatility
                 //Volatility
 
-                var x1 =
+                var volatilityRatios =
                     from r in
                         (from d in this.myWatchItem.tradeDatas
                          where
@@ -979,13 +977,13 @@ namespace EvviTra
                     };
 
 
-                if (x1.Count() > 0)
+                if (volatilityRatios.Count() > 0)
                 {
-                    var xx = Stats.GetStandardDeviation(x1.Select(s => s.ratio).ToArray());
+                    var volatilityStdDev = Stats.GetStandardDeviation(volatilityRatios.Select(s => s.ratio).ToArray());
 
-                    if (!Double.IsNaN(xx))
+                    if (!Double.IsNaN(volatilityStdDev))
                     {
-                        myTradeData.volatilityStdDev = Convert.ToDecimal(xx);
+                        myTradeData.volatilityStdDev = Convert.ToDecimal(volatilityStdDev);
                     }
                     else
                     {
@@ -1162,7 +1160,7 @@ namespace EvviTra
 
                 // The deviation of the ratio over StretchLookback rows sets the width of the entry
                 // bands in checkBuySell and the deviation count used for exit.
-                var x2 =
+                var stretchRatios =
                     from y in
                     (
                     from d in this.myWatchItem.tradeDatas
@@ -1176,9 +1174,9 @@ namespace EvviTra
                         ratio = y.ratio
                     };
 
-                if (x2 != null)
+                if (stretchRatios != null)
                 {
-                    ratioStandardDev = Stats.GetStandardDeviation(x2.Select(a => a.ratio).ToArray());
+                    ratioStandardDev = Stats.GetStandardDeviation(stretchRatios.Select(a => a.ratio).ToArray());
                 }
 
                 if (!Double.IsNaN(ratioStandardDev))
@@ -1308,21 +1306,21 @@ namespace EvviTra
 
                         if (myTradeData.exitTrigger == true && myTradeData.exitTrigger != null)
                         {
-                            decimal leftClose = 0;
-                            decimal rightClose = 0;
+                            decimal buyPrice = 0;
+                            decimal sellPrice = 0;
 
                             // Closing reverses the entry: the side that was bought is sold and the
                             // shorted side is bought back. With buySide 'L', the purchase is
                             // priced at the right close and the sale at the left close.
                             if (firstBuyItem.buySide == 'L')
                             {
-                                leftClose = myTradeData.rightClosePrice;
-                                rightClose = myTradeData.leftClosePrice;
+                                buyPrice = myTradeData.rightClosePrice;
+                                sellPrice = myTradeData.leftClosePrice;
                             }
                             else
                             {
-                                leftClose = myTradeData.leftClosePrice;
-                                rightClose = myTradeData.rightClosePrice;
+                                buyPrice = myTradeData.leftClosePrice;
+                                sellPrice = myTradeData.rightClosePrice;
                             }
 
                             myTradeData.buySellDate = firstBuyItem.date;
@@ -1332,8 +1330,8 @@ namespace EvviTra
                             myTradeData.qtyPurchased = firstBuyItem.qtySold.GetValueOrDefault(0);
                             myTradeData.qtySold = firstBuyItem.qtyPurchased.GetValueOrDefault(0);
 
-                            myTradeData.purchaseCost = myTradeData.qtyPurchased.GetValueOrDefault(0) * leftClose;
-                            myTradeData.soldCost = myTradeData.qtySold.GetValueOrDefault(0) * rightClose;
+                            myTradeData.purchaseCost = myTradeData.qtyPurchased.GetValueOrDefault(0) * buyPrice;
+                            myTradeData.soldCost = myTradeData.qtySold.GetValueOrDefault(0) * sellPrice;
 
                             // Profit is the entry sale minus the exit purchase, plus the exit sale
                             // minus the entry purchase. For example, buy 100 L at 10 (1000) and
@@ -1374,9 +1372,9 @@ namespace EvviTra
                 return myTradeData;
                 #endregion
             }
-            catch (Exception x3)
+            catch (Exception e)
             {
-                ErrorLog.LogError(x3);
+                ErrorLog.LogError(e);
 
                 return null;
             }
@@ -1660,14 +1658,14 @@ namespace EvviTra
 
                         break;
                     case UI.ChartTypes.PercentFromMean:
-                        decimal halfReturnValue = 0;
+                        decimal percentFromMean = 0;
 
                         if (myItem.averageRatio.GetValueOrDefault(0) != 0)
                         {
-                            halfReturnValue = 1 - myItem.ratio.GetValueOrDefault(0) / myItem.averageRatio.GetValueOrDefault(0);
+                            percentFromMean = 1 - myItem.ratio.GetValueOrDefault(0) / myItem.averageRatio.GetValueOrDefault(0);
                         }
 
-                        correlationRow[columnHeader] = halfReturnValue;
+                        correlationRow[columnHeader] = percentFromMean;
                         break;
                     case UI.ChartTypes.RunningPnL:
                         // The running P&L chart takes quantities and entry prices from the first
@@ -1806,37 +1804,37 @@ namespace EvviTra
             StockItem leftStock = new StockItem(this.myWatchItem.leftStock);
             StockItem rightStock = new StockItem(this.myWatchItem.rightStock);
 
-            var isToday = this.myWatchItem.tradeDatas.OrderByDescending(d => d.date).ThenByDescending(o => o.lastUpdate).ThenByDescending(o => o.id).FirstOrDefault();
+            var myLastTrade = this.myWatchItem.tradeDatas.OrderByDescending(d => d.date).ThenByDescending(o => o.lastUpdate).ThenByDescending(o => o.id).FirstOrDefault();
 
             tradeData myTradeData = null;
 
             // The later of the two stocks' last-trade days is used as the row date, truncated to
             // the day.
-            DateTime i = newLeftStockData.LastTrade;
-            DateTime inew = new DateTime(i.Year, newLeftStockData.LastTrade.Month, newLeftStockData.LastTrade.Day);
-            DateTime nb = newRightStockData.LastTrade;
-            DateTime i1 = new DateTime(nb.Year, newRightStockData.LastTrade.Month, newRightStockData.LastTrade.Day);
+            DateTime leftLastTrade = newLeftStockData.LastTrade;
+            DateTime tradeDay = new DateTime(leftLastTrade.Year, newLeftStockData.LastTrade.Month, newLeftStockData.LastTrade.Day);
+            DateTime rightLastTrade = newRightStockData.LastTrade;
+            DateTime rightTradeDay = new DateTime(rightLastTrade.Year, newRightStockData.LastTrade.Month, newRightStockData.LastTrade.Day);
 
-            if (inew < i1)
+            if (tradeDay < rightTradeDay)
             {
-                inew = i1;
+                tradeDay = rightTradeDay;
             }
 
             // A last-trade date before 1900 is taken to mean there is no usable quote.
-            if (inew < new DateTime(1900, 1, 1)) return null;
+            if (tradeDay < new DateTime(1900, 1, 1)) return null;
 
             LastRefreshed = DateTime.Now;
 
             // The latest row is refreshed in place only when it falls on the same day and holds no
             // signal. Otherwise a new row is added, so signalled rows are never overwritten.
-            if (isToday != null &&
-            new DateTime(isToday.date.Year, isToday.date.Month, isToday.date.Day) == inew)
+            if (myLastTrade != null &&
+            new DateTime(myLastTrade.date.Year, myLastTrade.date.Month, myLastTrade.date.Day) == tradeDay)
             {
-                if (isToday.pairBuySignalTriggered != true &&
-                isToday.pairSellSignalTriggered != true
-                && isToday.exitTrigger != true)
+                if (myLastTrade.pairBuySignalTriggered != true &&
+                myLastTrade.pairSellSignalTriggered != true
+                && myLastTrade.exitTrigger != true)
                 {
-                    myTradeData = isToday;
+                    myTradeData = myLastTrade;
                 }
             }
 
@@ -1844,7 +1842,7 @@ namespace EvviTra
             {
                 myTradeData = new tradeData()
                 {
-                    date = inew,
+                    date = tradeDay,
                     rightClosePrice = newRightStockData.Close,
                     leftClosePrice = newLeftStockData.Close,
                     leftHighPrice = newLeftStockData.High,
@@ -1870,24 +1868,24 @@ namespace EvviTra
 
                 // On the same day the new row keeps the previous-day closes of the row it
                 // follows; on a new day that row's closes are the previous day's.
-                if (isToday != null)
+                if (myLastTrade != null)
                 {
-                    bool sameDay = isToday.date.Date == inew;
-                    myTradeData.leftPreviousDayClose = sameDay ? isToday.leftPreviousDayClose : isToday.leftClosePrice;
-                    myTradeData.rightPreviousDayClose = sameDay ? isToday.rightPreviousDayClose : isToday.rightClosePrice;
+                    bool sameDay = myLastTrade.date.Date == tradeDay;
+                    myTradeData.leftPreviousDayClose = sameDay ? myLastTrade.leftPreviousDayClose : myLastTrade.leftClosePrice;
+                    myTradeData.rightPreviousDayClose = sameDay ? myLastTrade.rightPreviousDayClose : myLastTrade.rightClosePrice;
                 }
 
                 myWatchItem.tradeDatas.Add(myTradeData);
 
 
-                if (isToday != null)
+                if (myLastTrade != null)
                 {
                     // This compares days, as the row date may hold the quote's time. When they
                     // match, the older row is marked as intraday, and indicator windows then
                     // exclude it.
-                    if (isToday.date.Date == inew)
+                    if (myLastTrade.date.Date == tradeDay)
                     {
-                        isToday.inDayTrade = true;
+                        myLastTrade.inDayTrade = true;
                     }
                 }
 
