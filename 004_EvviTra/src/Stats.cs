@@ -71,14 +71,14 @@ namespace EvviTra
         {
             double Sum1 = 0;
             double Sum2 = 0;
-            int i = num.GetLength(0);
-            for (int j = 0; j < i; j++)
+            int rowCount = num.GetLength(0);
+            for (int j = 0; j < rowCount; j++)
             {
                 Sum1 = Sum1 + num[j, col];
                 Sum2 = Sum2 + (Math.Pow(num[j, col], 2));
             }
-            double top = ((i * Sum2) - Math.Pow(Sum1, 2));
-            double bottom = ((Convert.ToDouble(i)) * ((Convert.ToDouble(i)) - 1));
+            double top = ((rowCount * Sum2) - Math.Pow(Sum1, 2));
+            double bottom = ((Convert.ToDouble(rowCount)) * ((Convert.ToDouble(rowCount)) - 1));
 
             return Math.Sqrt(top / bottom);
         }
@@ -91,7 +91,7 @@ namespace EvviTra
                 result = result + num[i];
             }
             // An empty array gives 0/0, which is NaN, not an exception.
-            double avg = Convert.ToDouble(result) / Convert.ToDouble(num.Length);
+            double avg = result / Convert.ToDouble(num.Length);
             return avg;
         }
 
@@ -102,7 +102,7 @@ namespace EvviTra
             {
                 result = result + num[i];
             }
-            double avg = Convert.ToDouble(result) / Convert.ToDouble(num.Length);
+            double avg = result / Convert.ToDouble(num.Length);
             return avg;
         }
 
@@ -115,7 +115,7 @@ namespace EvviTra
             }
 
             double count = Convert.ToDouble(num.Count);
-            double avg = Convert.ToDouble(result) / count;
+            double avg = result / count;
             return avg;
         }
     }
