@@ -85,88 +85,87 @@ namespace EvviTra
 
                 // The "w" command watches the symbol. RequestInformation sends the matching "r"
                 // command afterwards to unwatch it.
-                string feedRequest = RequestInformation("w" + symbol.ToUpper() + "\r\n");
+                string feedReply = RequestInformation("w" + symbol.ToUpper() + "\r\n");
 
-                if (feedRequest.Length == 0)
+                if (feedReply.Length == 0)
                     return null;
 
-                if (feedRequest.StartsWith("F") == false)
+                if (feedReply.StartsWith("F") == false)
                     return null;
 
                 // Quotes are swapped for backticks before the split.
-                feedRequest = feedRequest.Replace('"', '`');
-                string[] quoteInfo = null;
-                string[] fundamentalInfo = null;
-                // Lines starting with F supply the fundamental fields, held in quoteInfo, and
-                // lines starting with P supply the price fields, held in fundamentalInfo. The
-                // variable names are reversed relative to the prefixes. Both lines are needed.
-                foreach (string fundamentals in feedRequest.Split('\n'))
+                feedReply = feedReply.Replace('"', '`');
+                string[] fundamentalFields = null;
+                string[] priceFields = null;
+                // Lines starting with F supply the fundamental fields and lines starting with P
+                // supply the price fields. Both lines are needed.
+                foreach (string line in feedReply.Split('\n'))
                 {
-                    if (fundamentals.StartsWith("F"))
-                        quoteInfo = fundamentals.Split(',');
+                    if (line.StartsWith("F"))
+                        fundamentalFields = line.Split(',');
 
-                    if (fundamentals.StartsWith("P"))
-                        fundamentalInfo = fundamentals.Split(',');
+                    if (line.StartsWith("P"))
+                        priceFields = line.Split(',');
                 }
 
-                if (quoteInfo == null || fundamentalInfo == null)
+                if (fundamentalFields == null || priceFields == null)
                     return null;
 
                 int c = 0;
-                foreach (string filler in quoteInfo)
+                foreach (string filler in fundamentalFields)
                 {
                     if (filler.Length == 0)
-                        quoteInfo[c] = "0";
+                        fundamentalFields[c] = "0";
                     c++;
                 }
 
                 c = 0;
                 // Price field 3 (last) and field 30 (time) are required. They are checked before
                 // blanks are filled with "0", and a zero last price is rejected below.
-                if (fundamentalInfo[3].Length == 0 || fundamentalInfo[30].Length == 0)
+                if (priceFields[3].Length == 0 || priceFields[30].Length == 0)
                     return null;
 
-                foreach (string filler in fundamentalInfo)
+                foreach (string filler in priceFields)
                 {
                     if (filler.Length == 0)
-                        fundamentalInfo[c] = "0";
+                        priceFields[c] = "0";
                     c++;
                 }
 
                 CultureInfo provider = new CultureInfo("en-US", true);
                 
-                if(Convert.ToDecimal(fundamentalInfo[3], provider) == 0)
+                if(Convert.ToDecimal(priceFields[3], provider) == 0)
                     return null;
 
                 StockItem myStockItem = new StockItem(portfolioID, symbol, exchangeID)
                 {
-                    AverageDailyVolume = quoteInfo[4],
-                    Close = Convert.ToDecimal(fundamentalInfo[3], provider),
+                    AverageDailyVolume = fundamentalFields[4],
+                    Close = Convert.ToDecimal(priceFields[3], provider),
                     Code = symbol,
                     Day200MovingAverage = 0,
                     Day50MovingAverage = 0,
-                    Description = quoteInfo[24],
-                    DividenYield = Convert.ToDecimal(quoteInfo[9], provider),
-                    FloatShares = quoteInfo[33],
-                    High = Convert.ToDecimal(fundamentalInfo[8], provider),
-                    LastTrade = DateTime.Parse(fundamentalInfo[30], provider),
-                    Low = Convert.ToDecimal(fundamentalInfo[9], provider),
-                    MarketCapitalization = fundamentalInfo[45],
+                    Description = fundamentalFields[24],
+                    DividenYield = Convert.ToDecimal(fundamentalFields[9], provider),
+                    FloatShares = fundamentalFields[33],
+                    High = Convert.ToDecimal(priceFields[8], provider),
+                    LastTrade = DateTime.Parse(priceFields[30], provider),
+                    Low = Convert.ToDecimal(priceFields[9], provider),
+                    MarketCapitalization = priceFields[45],
                     Notes = "",
-                    Open = Convert.ToDecimal(fundamentalInfo[19], provider),
+                    Open = Convert.ToDecimal(priceFields[19], provider),
                     PegRatio = 0,
-                    PERatio = Convert.ToDecimal(quoteInfo[3], provider),
+                    PERatio = Convert.ToDecimal(fundamentalFields[3], provider),
                     PercentChange52WeekHigh = "",
                     PercentChange52WeekLow = "",
                     PriceBook = 0,
-                    PriceEPSEstimateCurrentYear = quoteInfo[19],
-                    PriceEPSEstimateNextYear = quoteInfo[20],
+                    PriceEPSEstimateCurrentYear = fundamentalFields[19],
+                    PriceEPSEstimateNextYear = fundamentalFields[20],
                     PriceSales = 0,
                     Sector = "",
                     ShortRatio = "",
-                    Volume = Convert.ToDecimal(fundamentalInfo[6], provider),
-                    Week52High = Convert.ToDecimal(quoteInfo[5], provider),
-                    Week52Low = Convert.ToDecimal(quoteInfo[6], provider),
+                    Volume = Convert.ToDecimal(priceFields[6], provider),
+                    Week52High = Convert.ToDecimal(fundamentalFields[5], provider),
+                    Week52Low = Convert.ToDecimal(fundamentalFields[6], provider),
                     Week52Range = ""
                 };
 
@@ -256,9 +255,9 @@ namespace EvviTra
                         while (reader2.Peek() >= 0 && client.Connected || oneMore)
                         {
                             oneMore = false;
-                            string hhh = reader2.ReadLine();
-                            response.AppendLine(hhh);
-                            if(hhh.StartsWith("T"))
+                            string line = reader2.ReadLine();
+                            response.AppendLine(line);
+                            if(line.StartsWith("T"))
                                 oneMore = true;
                         }
                         if(command.StartsWith("w"))
@@ -286,8 +285,8 @@ namespace EvviTra
                     while (reader.Peek() >= 0 && client.Connected || oneMore)
                     {
                         oneMore = false;
-                        string hhh = reader.ReadLine();
-                        response.AppendLine(hhh);
+                        string line = reader.ReadLine();
+                        response.AppendLine(line);
                         if(response.ToString().Contains("!ENDMSG") || response.ToString().Contains("SYNTAX_ERROR!"))
                             break;
                         oneMore = true;
