@@ -44,15 +44,15 @@ namespace EvviTra.Interface.Dialogs
             // none.
             watchListStretch last = this.myWatchItem.Layers.OrderBy(o => o.layer).LastOrDefault();
             decimal defaultPairStretch = 1M;
-            decimal defaultBuyDollar = 0M;
+            decimal lastPairStretch = 0M;
             int currentLayerCount = 0;
             if (last != null)
             {
                 defaultPairStretch = last.pairStretch;
-                defaultBuyDollar = last.pairStretch;
+                lastPairStretch = last.pairStretch;
                 currentLayerCount = last.layer;
             }
-            using (AddLayer newLayer = new AddLayer(defaultBuyDollar + .01M, defaultPairStretch.AddOneHundreth(), currentLayerCount + 1, 0, 0, 0, 0))
+            using (AddLayer newLayer = new AddLayer(lastPairStretch + .01M, defaultPairStretch.AddOneHundreth(), currentLayerCount + 1, 0, 0, 0, 0))
             {
                 newLayer.Text = String.Format("Add Layer for {0}/{1}", myWatchItem.LeftStock.Code, myWatchItem.RightStock.Code);
                 if (UI.ShowFormDialog(newLayer, this) == DialogResult.OK)

@@ -429,17 +429,17 @@ namespace EvviTra.Interface.Dialogs
             // layer at 1.50 and a next layer at 2.50, the limits are 1.51 and 2.49. With no
             // previous layer the lower limit is 0, and with no next layer the upper limit is
             // 99.99.
-            decimal maxVal = 0M;
+            decimal lowerLimit = 0M;
             if (prevStretch != null)
             {
-                maxVal = prevStretch.pairStretch + 0.01M;
+                lowerLimit = prevStretch.pairStretch + 0.01M;
             }
-            decimal minVal = 99.99M;
+            decimal upperLimit = 99.99M;
             if (nextStretch != null)
             {
-                minVal = nextStretch.pairStretch - 0.01M;
+                upperLimit = nextStretch.pairStretch - 0.01M;
             }
-            using (AddLayer layerDialog = new AddLayer(minVal, maxVal, currentStretch.pairStretch, currentStretch.layer, currentStretch.buyQty,currentStretch.sellQty,currentStretch.buyDollars,currentStretch.sellDollars))
+            using (AddLayer layerDialog = new AddLayer(upperLimit, lowerLimit, currentStretch.pairStretch, currentStretch.layer, currentStretch.buyQty,currentStretch.sellQty,currentStretch.buyDollars,currentStretch.sellDollars))
             {
                 layerDialog.Text = "Edit Layer";
                 if (UI.ShowFormDialog(layerDialog, this) == DialogResult.OK)
