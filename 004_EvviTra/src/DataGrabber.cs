@@ -142,8 +142,7 @@ namespace EvviTra
             }
             else
             {
-                StockItem si = IQFeed.GetStockItem(code, portfolio, exchangeID);
-                return si;
+                return IQFeed.GetStockItem(code, portfolio, exchangeID);
             }
 
             return null;
@@ -167,8 +166,7 @@ namespace EvviTra
             {
                 if (IQFeed.Connected)
                 {
-                    List<StockItem.StockHistoryItem> historyItem = IQFeed.GetStockHistory(code, fromDate);
-                    return historyItem;
+                    return IQFeed.GetStockHistory(code, fromDate);
                 }
             }
 
