@@ -60,11 +60,11 @@ namespace EvviTra.Interface.Dialogs
                 // side opposite the first.
                 if (myOrderType == PortfolioItem.OrderType.Buy)
                 {
-                    orderType2.Value = 1;
+                    orderType2.Value = (int)PortfolioItem.OrderType.Sell;
                 }
                 else
                 {
-                    orderType2.Value = 0;
+                    orderType2.Value = (int)PortfolioItem.OrderType.Buy;
                 }
 
             }
@@ -111,11 +111,11 @@ namespace EvviTra.Interface.Dialogs
                 // else by a Buy (0).
                 if (myItem.Type == PortfolioItem.OrderType.Buy)
                 {
-                    orderType1.Value = 1;
+                    orderType1.Value = (int)PortfolioItem.OrderType.Sell;
                 }
                 else
                 {
-                    orderType1.Value = 0;
+                    orderType1.Value = (int)PortfolioItem.OrderType.Buy;
                 }
 
 
@@ -160,8 +160,8 @@ namespace EvviTra.Interface.Dialogs
                 price1.Value = Stock1.Close;
                 qty1.Value = Math.Round(myStockItem.PortFolio.TradeValuePerSide / Stock1.Close);
                 total1.Value = Convert.ToDecimal(qty1.Value) * Convert.ToDecimal(price1.Value);
-                orderType1.Value = 0;
-                orderType2.Value = 1;
+                orderType1.Value = (int)PortfolioItem.OrderType.Buy;
+                orderType2.Value = (int)PortfolioItem.OrderType.Sell;
                 commission1.Value = 0;
                 commission2.Value = 0;
             }
@@ -182,8 +182,8 @@ namespace EvviTra.Interface.Dialogs
             qty2.Value = 0;
             total1.Value = 0;
             total2.Value = 0;
-            orderType1.Value = 0;
-            orderType2.Value = 1;
+            orderType1.Value = (int)PortfolioItem.OrderType.Buy;
+            orderType2.Value = (int)PortfolioItem.OrderType.Sell;
             commission1.Value = 0;
             commission2.Value = 0;
         }
