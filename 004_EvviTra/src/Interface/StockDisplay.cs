@@ -39,10 +39,10 @@ namespace EvviTra.Interface
                 string t = myItem.LastTradeData.date.ToString("d MMM");
                 // The gap is the absolute difference of closes; for example, 12.50 and 10.25 give
                 // 2.25.
-                decimal bullet = Math.Abs(myItem.LastTradeData.leftClosePrice - myItem.LastTradeData.rightClosePrice);
+                decimal gap = Math.Abs(myItem.LastTradeData.leftClosePrice - myItem.LastTradeData.rightClosePrice);
 
                 myTable.Columns.Add(t, typeof(decimal));
-                row[t] = bullet;
+                row[t] = gap;
             }
 
             // Bound even without a first gap, so the polled gaps show.
@@ -61,17 +61,17 @@ namespace EvviTra.Interface
         void myTimer_Elapsed(object sender, System.Timers.ElapsedEventArgs e)
         {
             try {
-                EvviTra.StockItem r1 = dataGrabber.GetStockItem(myWatchItem.LeftStock.Code, myWatchItem.PortfolioID);
-                EvviTra.StockItem r3 = dataGrabber.GetStockItem(myWatchItem.RightStock.Code, myWatchItem.PortfolioID);
+                EvviTra.StockItem leftStock = dataGrabber.GetStockItem(myWatchItem.LeftStock.Code, myWatchItem.PortfolioID);
+                EvviTra.StockItem rightStock = dataGrabber.GetStockItem(myWatchItem.RightStock.Code, myWatchItem.PortfolioID);
 
                 // At one poll every 5 seconds, 8640 columns is about 12 hours of gaps. The oldest
                 // gap goes; column 0 is the pair label.
                 if (myTable.Columns.Count > 8640)
                     myTable.Columns.RemoveAt(1);
 
-                if (r1 != null && r3 != null)
+                if (leftStock != null && rightStock != null)
                 {
-                    decimal bullet = Math.Abs(r1.Close - r3.Close);
+                    decimal gap = Math.Abs(leftStock.Close - rightStock.Close);
                     // Column names must be unique in a DataTable, so each column is named by the
                     // poll time to the second; a gap left from the same clock time 12 hours
                     // earlier gives way to the new one.
@@ -80,7 +80,7 @@ namespace EvviTra.Interface
                         myTable.Columns.Remove(t);
                     
                     myTable.Columns.Add(t, typeof(decimal));
-                    myTable.Rows[0][t] = bullet;
+                    myTable.Rows[0][t] = gap;
                 }
 
                 // A width of 979 gives 81 columns per tick; integer division keeps the interval at
@@ -91,22 +91,19 @@ namespace EvviTra.Interface
 
                 chart1.Axis.X.TickmarkInterval = myTable.Columns.Count / interval;
 
-                decimal i = 0;
+                decimal lastGap = 0;
                 if (myTable.Columns.Count > 1)
                 {
                     try
                     {
-                        // The last column holds the newest gap; i stays 0 when only the label
-                        // column exists or the cell is not numeric.
-                        i = Convert.ToDecimal(myTable.Rows[0][myTable.Columns.Count - 1]);
+                        // The last column holds the newest gap; lastGap stays 0 when only the
+                        // label column exists or the cell is not numeric.
+                        lastGap = Convert.ToDecimal(myTable.Rows[0][myTable.Columns.Count - 1]);
                     }
                     catch { }
                 }
 
-                string supportOrResist = "";
-                supportOrResist = i.ToString("c") + "/" + Convert.ToDecimal(myTable.Rows[0][myTable.Columns.Count - 1]).ToString("c");
-
-                chart1.TitleBottom.Text = string.Format("Last Spread {0}", supportOrResist);
+                chart1.TitleBottom.Text = string.Format("Last Spread {0}", lastGap.ToString("c") + "/" + Convert.ToDecimal(myTable.Rows[0][myTable.Columns.Count - 1]).ToString("c"));
 
                 chart1.DataBind();
             }
