@@ -172,7 +172,6 @@ namespace EvviTra.Interface {
                     }
 
                     DataTable myTable = (DataTable)myChart.DataSource;
-                    int numSeries = myTable.Columns.Count;
                     myChart.Axis.X.TickmarkInterval = 1;
                     Decimal lastValue = 0;
 
@@ -266,7 +265,7 @@ namespace EvviTra.Interface {
                     } finally {
                         // A modal form shown with ShowDialog is not disposed when it closes, so it
                         // is disposed here.
-                        if (frmAddTrade != null) { ((IDisposable)frmAddTrade).Dispose(); }
+                        if (frmAddTrade != null) { frmAddTrade.Dispose(); }
                     }
                     break;
             }
@@ -301,7 +300,7 @@ namespace EvviTra.Interface {
 
         private void updateTradeList() {
             try {
-                ComboBoxTool myDate = (ComboBoxTool)this.ultraToolbarsManager1.Tools["displayRange"];
+                ComboBoxTool displayRange = (ComboBoxTool)this.ultraToolbarsManager1.Tools["displayRange"];
 
                 DateTime lookBackDate = DateTime.Now;
 
@@ -309,10 +308,10 @@ namespace EvviTra.Interface {
                 // counts years, measured from midnight today; otherwise it counts days from now.
                 // For example, Value 2 with text "2 years" goes back two calendar years, while
                 // Value 90 goes back 90 days.
-                if (((TextBoxTool)myDate).Text.ToLower().Contains("year")) {
-                    lookBackDate = DateTime.Now.Date.AddYears(-(int)myDate.Value);
+                if (((TextBoxTool)displayRange).Text.ToLower().Contains("year")) {
+                    lookBackDate = DateTime.Now.Date.AddYears(-(int)displayRange.Value);
                 } else {
-                    lookBackDate = DateTime.Now.Subtract(new TimeSpan((int)myDate.Value, 0, 0, 0));
+                    lookBackDate = DateTime.Now.Subtract(new TimeSpan((int)displayRange.Value, 0, 0, 0));
                 }
 
                 if (this.activeWatchItem != null) {
@@ -413,7 +412,7 @@ namespace EvviTra.Interface {
                 if (myTradeItem != null && myTradeItem.ID != 0 && myTradeItem.WatchItemID == this.activeWatchItem.ID) {
                     List<EvviTra.WatchItem.WatchItemTradeDetailsListItem> myTradeList = (List<EvviTra.WatchItem.WatchItemTradeDetailsListItem>)this.tradeList.DataSource;
                     if (myTradeList != null) {
-                        bool needsUpdate = true;
+                        bool needsAdd = true;
                         foreach (UltraGridRow aRow in tradeList.Rows) {
                             // An existing row is updated in place. The item is appended only when
                             // no row has the same ID.
@@ -424,12 +423,12 @@ namespace EvviTra.Interface {
                                 aRow.Cells["Layer"].Value = myTradeItem.Layer;
                                 aRow.Cells["PercentFromMean"].Value = myTradeItem.PercentFromMean;
                                 aRow.Cells["NumberOfDeviationsFromMean"].Value = myTradeItem.numberOfDeviationsFromMean;
-                                needsUpdate = false;
+                                needsAdd = false;
                                 break;
                             }
                         }
 
-                        if (needsUpdate) {
+                        if (needsAdd) {
                             // The item is added to the bound list, but the grid is not rebound
                             // here. timer2_Tick picks up the flag and does the rebind.
                             myTradeList.Add(myTradeItem);
