@@ -73,7 +73,7 @@ namespace EvviTra {
                     if (myTriggers == null || myTriggers.IsDisposed) {
                         myTriggers = new EvviTra.Triggers();
                     }
-                    UI.ShowMDIChild((Form)myTriggers);
+                    UI.ShowMDIChild(myTriggers);
                     break;
                     
                 case "Purchase":
@@ -103,7 +103,7 @@ namespace EvviTra {
                     }
                     finally {
                         if (addExchanges != null)
-                            ((IDisposable)addExchanges).Dispose();
+                            addExchanges.Dispose();
                     }
                     break;
 
@@ -113,7 +113,7 @@ namespace EvviTra {
                         UI.ShowFormDialog(systemSettings);
                     } finally {
                         if(systemSettings != null)
-                            ((IDisposable)systemSettings).Dispose();
+                            systemSettings.Dispose();
                     }
                     
                     break;
@@ -134,7 +134,7 @@ namespace EvviTra {
                     if (myStockExplorer == null || myStockExplorer.IsDisposed) {
                         myStockExplorer = new Interface.StockExplorer();
                     }
-                    UI.ShowMDIChild((Form)myStockExplorer);
+                    UI.ShowMDIChild(myStockExplorer);
                     break;
 
                 case "Add":
@@ -144,7 +144,7 @@ namespace EvviTra {
                     } 
                     finally {
                         if (stockBulkAddDialog != null)
-                            ((IDisposable)stockBulkAddDialog).Dispose();
+                            stockBulkAddDialog.Dispose();
                     }
 
                     break;
@@ -160,7 +160,7 @@ namespace EvviTra {
                     }
                     finally {
                         if (pairAddDialog != null)
-                            ((IDisposable)pairAddDialog).Dispose();
+                            pairAddDialog.Dispose();
                     }
 
                     break;
@@ -190,7 +190,7 @@ namespace EvviTra {
                     }
                     finally {
                         if (portfolioAdd != null)
-                            ((IDisposable)portfolioAdd).Dispose();
+                            portfolioAdd.Dispose();
                     }
                     
                     break;
@@ -206,7 +206,7 @@ namespace EvviTra {
                     }
                     finally {
                         if (PortfolioSelection != null)
-                            ((IDisposable)PortfolioSelection).Dispose();
+                            PortfolioSelection.Dispose();
                     }
                     
                     break;
@@ -235,7 +235,7 @@ namespace EvviTra {
                     }
                     finally {
                         if (PortfolioSelection2 != null)
-                            ((IDisposable)PortfolioSelection2).Dispose();
+                            PortfolioSelection2.Dispose();
                     }
 
                     break;
