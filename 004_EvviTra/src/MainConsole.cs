@@ -303,16 +303,16 @@ namespace EvviTra
         /// With no LastTrade the row keeps its current text and colours. Errors are logged, not
         /// thrown.
         /// </summary>
-        private void setRowColors(Infragistics.Win.UltraWinGrid.UltraGridRow e)
+        private void setRowColors(Infragistics.Win.UltraWinGrid.UltraGridRow row)
         {
             try
             {
                 // A row whose id cell is empty, or whose pair the engine no longer returns, is
                 // left untouched.
-                if (e != null && e.Cells["id"].Value != null)
+                if (row != null && row.Cells["id"].Value != null)
                 {
                     // Check if you need to highlights as trade needs to be done
-                    WatchItem myItem = Program.engine.GetWatchItem(Convert.ToInt64(e.Cells["id"].Value));
+                    WatchItem myItem = Program.engine.GetWatchItem(Convert.ToInt64(row.Cells["id"].Value));
                     if (myItem != null)
                     {
                         WatchItem.WatchItemTradeDetailsListItem trade = myItem.LastTrade;
@@ -321,8 +321,8 @@ namespace EvviTra
                             // Check for exit trades first
                             if (trade.ExitTrigger)
                             {
-                                e.Cells["myStatus"].Value = "Exit Trade";
-                                foreach (Infragistics.Win.UltraWinGrid.UltraGridCell c in e.Cells)
+                                row.Cells["myStatus"].Value = "Exit Trade";
+                                foreach (Infragistics.Win.UltraWinGrid.UltraGridCell c in row.Cells)
                                 {
                                     if (c.Hidden == false)
                                     {
@@ -333,11 +333,11 @@ namespace EvviTra
                             }
                             else if (trade.BuySellTrigger)
                             {
-                                e.Cells["myStatus"].Value = "Enter Trade";
+                                row.Cells["myStatus"].Value = "Enter Trade";
                                 // Buy Row
                                 if ((trade.BuySide == 'L'))
                                 {
-                                    foreach (Infragistics.Win.UltraWinGrid.UltraGridCell c in e.Cells)
+                                    foreach (Infragistics.Win.UltraWinGrid.UltraGridCell c in row.Cells)
                                     {
                                         if (c.Hidden == false)
                                         {
@@ -347,25 +347,25 @@ namespace EvviTra
                                     // Set after the black fill so the two code cells keep their
                                     // buy and sell colours. A BuySide of 'L' marks the left stock
                                     // green, and any other value marks the right stock green.
-                                    e.Cells["leftCode"].Appearance.BackColor = Color.DarkGreen;
-                                    e.Cells["rightCode"].Appearance.BackColor = Color.Maroon;
+                                    row.Cells["leftCode"].Appearance.BackColor = Color.DarkGreen;
+                                    row.Cells["rightCode"].Appearance.BackColor = Color.Maroon;
                                 }
                                 // SellRow
                                 else
                                 {
-                                    foreach (Infragistics.Win.UltraWinGrid.UltraGridCell c in e.Cells)
+                                    foreach (Infragistics.Win.UltraWinGrid.UltraGridCell c in row.Cells)
                                     {
                                         if (c.Hidden == false)
                                         {
                                             c.Appearance.BackColor = Color.Black;
                                         }
                                     }
-                                    e.Cells["leftCode"].Appearance.BackColor = Color.Maroon;
-                                    e.Cells["rightCode"].Appearance.BackColor = Color.DarkGreen;
+                                    row.Cells["leftCode"].Appearance.BackColor = Color.Maroon;
+                                    row.Cells["rightCode"].Appearance.BackColor = Color.DarkGreen;
                                 }
 
                                 // White text goes on every visible cell, whichever side is bought.
-                                foreach (Infragistics.Win.UltraWinGrid.UltraGridCell c in e.Cells)
+                                foreach (Infragistics.Win.UltraWinGrid.UltraGridCell c in row.Cells)
                                 {
                                     if (c.Hidden == false)
                                     {
@@ -375,8 +375,8 @@ namespace EvviTra
                             }
                             else if (trade.InTrade)
                             {
-                                e.Cells["myStatus"].Value = "In Trade";
-                                foreach (Infragistics.Win.UltraWinGrid.UltraGridCell c in e.Cells)
+                                row.Cells["myStatus"].Value = "In Trade";
+                                foreach (Infragistics.Win.UltraWinGrid.UltraGridCell c in row.Cells)
                                 {
                                     if (c.Hidden == false)
                                     {
@@ -387,8 +387,8 @@ namespace EvviTra
                             }
                             else
                             {
-                                e.Cells["myStatus"].Value = "Watching";
-                                foreach (Infragistics.Win.UltraWinGrid.UltraGridCell c in e.Cells)
+                                row.Cells["myStatus"].Value = "Watching";
+                                foreach (Infragistics.Win.UltraWinGrid.UltraGridCell c in row.Cells)
                                 {
                                     if (c.Hidden == false)
                                     {
@@ -533,13 +533,13 @@ namespace EvviTra
                             {
                                 dialog.Show();
                                 dialog.Refresh();
-                                List<long> myWatchItems = new List<long>();
+                                List<long> selectedIds = new List<long>();
                                 // Collect the ids first, deleting while going through the selected rows may leave column values null
                                 foreach (Infragistics.Win.UltraWinGrid.UltraGridRow r in this.ultraGrid1.Selected.Rows)
                                 {
-                                    myWatchItems.Add(Convert.ToInt64(r.Cells["id"].Value));
+                                    selectedIds.Add(Convert.ToInt64(r.Cells["id"].Value));
                                 }
-                                foreach (long id in myWatchItems)
+                                foreach (long id in selectedIds)
                                 {
                                     Program.engine.DeleteWatchItem(id);
                                 }
