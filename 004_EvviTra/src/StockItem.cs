@@ -368,14 +368,14 @@ namespace EvviTra
                         if (q.Any())
                             continue;
 
-                        var h_istr = new stockTradeHistory();
-                        h_istr.closePrice = myItem.Close;
-                        h_istr.date = myItem.Date;
-                        h_istr.highPrice = myItem.High;
-                        h_istr.lowPrice = myItem.Low;
-                        h_istr.openPrice = myItem.Open;
-                        h_istr.volume = myItem.Volume;
-                        myStockItem.stockTradeHistories.Add(h_istr);
+                        var historyRow = new stockTradeHistory();
+                        historyRow.closePrice = myItem.Close;
+                        historyRow.date = myItem.Date;
+                        historyRow.highPrice = myItem.High;
+                        historyRow.lowPrice = myItem.Low;
+                        historyRow.openPrice = myItem.Open;
+                        historyRow.volume = myItem.Volume;
+                        myStockItem.stockTradeHistories.Add(historyRow);
                     }
 
                     // LastDownload is set only when the download returned rows, so an empty or
