@@ -127,7 +127,7 @@ namespace EvviTra
             // Holds each outer stock once its pairs are done. Skipping these as the inner stock
             // yields each unordered pair once, with the earlier stock on the left. For IDs {1,2,3}
             // the pairs are (1,2), (1,3) and (2,3).
-            List<long> returnCode = new List<long>();
+            List<long> processedStockIDs = new List<long>();
 
             foreach (long item in stockIDs)
             {
@@ -135,7 +135,7 @@ namespace EvviTra
                 {
                     if (item != item2)
                     {
-                        if (!returnCode.Contains(item2))
+                        if (!processedStockIDs.Contains(item2))
                         {
                             // Raised before the back-test runs, so listeners can show which pair
                             // is being worked on.
@@ -172,7 +172,7 @@ namespace EvviTra
                     }
                 }
 
-                returnCode.Add(item);
+                processedStockIDs.Add(item);
             }
         }
 
