@@ -119,7 +119,7 @@ namespace EvviTra
                 orm.system mySystem = myDataContext.systems.First();
                 // Any mismatch, lower or higher, opens the connection, but only versions 1 to 13
                 // match a step.
-                if (mySystem.databaseVersion != Convert.ToInt64(EvviTra.Properties.Settings.Default.currentDBVersion))
+                if (mySystem.databaseVersion != EvviTra.Properties.Settings.Default.currentDBVersion)
                 {
 
 
