@@ -11,7 +11,7 @@ namespace EvviTra {
     static public class UI {
 
         static System.Media.SoundPlayer myBuyPlayer = null;
-        static System.Media.SoundPlayer mySellPlayer = null;
+        static System.Media.SoundPlayer myExitPlayer = null;
 
         static public void Notice(String notice) {
             MessageBox.Show(notice, "Notice ...", MessageBoxButtons.OK);
@@ -157,9 +157,9 @@ namespace EvviTra {
         static public void playExitTrigger() {
             try
             {
-                if (mySellPlayer == null)
-                    mySellPlayer = new System.Media.SoundPlayer(Properties.Resources.exitTrigger);
-                mySellPlayer.Play();
+                if (myExitPlayer == null)
+                    myExitPlayer = new System.Media.SoundPlayer(Properties.Resources.exitTrigger);
+                myExitPlayer.Play();
             }
             catch (Exception ex)    // Catch all exception
             {
