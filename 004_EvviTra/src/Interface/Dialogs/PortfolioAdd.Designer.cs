@@ -442,7 +442,7 @@ namespace EvviTra.Interface.Dialogs
             this.portfolioDescription.Name = "portfolioDescription";
             this.portfolioDescription.Size = new System.Drawing.Size(326, 21);
             this.portfolioDescription.TabIndex = 0;
-            this.portfolioDescription.ValueChanged += new System.EventHandler(this.code_ValueChanged);
+            this.portfolioDescription.ValueChanged += new System.EventHandler(this.portfolioDescription_ValueChanged);
             // 
             // ultraGroupBox2
             // 

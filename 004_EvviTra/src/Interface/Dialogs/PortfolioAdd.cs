@@ -175,7 +175,7 @@ namespace EvviTra.Interface.Dialogs
         /// <summary>
         /// OK starts disabled in the designer and is enabled here while the description has text.
         /// </summary>
-        private void code_ValueChanged(object sender, EventArgs e)
+        private void portfolioDescription_ValueChanged(object sender, EventArgs e)
         {
             if (portfolioDescription.Text.Length > 0)
             {
