@@ -84,7 +84,7 @@ namespace EvviTra.Tests
             var ws = new Workspace[1];
             try
             {
-                OpenPairWithSignal(ws);
+                MainConsole console = OpenPairWithSignal(ws);
                 WatchItem pair = Program.engine.GetWatchList().Single();
                 Env.Ui(() => new PortfolioItem(DateTime.Today, 500, 20m, 0m, pair.ID, pair.PortfolioID, pair.LeftStockID, PortfolioItem.OrderType.Buy));
                 Env.Click(ws[0], "portfolioExplorer");
@@ -102,6 +102,12 @@ namespace EvviTra.Tests
                 Env.Ui(() => Env.Call(manager, "btnClose_Click", null, EventArgs.Empty));
                 Assert.Contains("This position is already closed", Env.Messages);
                 Assert.Equal(2, Env.Ui(() => list.Rows.Count));
+
+                // The pair deleted in the Pilot while the manager is open takes its trades off the list.
+                Env.Select(Env.Grid(console, "ultraGrid1"), 0);
+                Env.AnswerMessages(DialogResult.Yes);
+                Env.Click(console, "Delete");
+                Assert.Equal(0, Env.Ui(() => list.Rows.Count));
             }
             finally
             {

@@ -543,6 +543,10 @@ namespace EvviTra
                                 {
                                     Program.engine.DeleteWatchItem(id);
                                 }
+                                // The pairs' trades go with them, so an open portfolio manager is refreshed
+                                if (Program.myWorkspace.myPortfolioManager != null && !Program.myWorkspace.myPortfolioManager.IsDisposed) {
+                                    Program.myWorkspace.myPortfolioManager.RefreshGrid();
+                                }
                             }
                         }
                         break;
